@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class MenuButton : MonoBehaviour {
+	public void MenuButtonClick()
+	{
+		if(MyClass.mSecondaryMenuClickEnable)
+		{
+			MyClass.mSecondaryMenuClickEnable = false;
+			MyClass.mAutoSaveState = 0;
+			MyClass.mIsGuiding = false;
+			MyClass.Sound_AudioPlay(GameObject.Find("BackGroundPlayer").GetComponent<AudioSource>(),
+			                        Resources.Load<AudioClip>("audio/18"),
+			                        MyClass.mSoundEnable);
+			Application.LoadLevel("Menu");
+		}
+	}
+}

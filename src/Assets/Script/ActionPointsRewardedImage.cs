@@ -1,0 +1,12 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class ActionPointsRewardedImage : MonoBehaviour {
+
+
+	public void Month_ActionPointsRewardedImageClick ()
+    {
+        this.gameObject.SetActive(false);
+	}
+	
+}

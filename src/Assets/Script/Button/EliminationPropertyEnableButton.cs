@@ -1,0 +1,39 @@
+using UnityEngine;
+
+public class EliminationPropertyEnableButton : MonoBehaviour {
+	public PropertyButton mExchangePropertyButton;//属性按钮脚本句柄
+	public PropertyButton mEliminationPropertyButton;
+	public PropertyButton mRandomPropertyButton;
+
+	public void EliminationPropertyEnableButtonClick(){
+		if(GameController.mInstance.mPropertyIndexInUse==-1&&GameController.mInstance.mBlockClickEnable){
+			SdkToU3d.TrackButtonActionWithName("EliminationPropertyButton");
+			MyClass.Sound_AudioPlay(GameObject.Find("BackGroundPlayer").GetComponent<AudioSource>(),
+			                        Resources.Load<AudioClip>("audio/18"),
+			                        MyClass.mSoundEnable);//播放选择按钮音效
+			GameController.mInstance.mBlockClickEnable=false;
+			if(MyClass.mGameMode==1){
+				GameController.mInstance.mArcadeTimerStart=true;
+				MyClass.mGameState=AllGameState.Game_Pause;
+			}
+			if(MyClass.mGameMode==2){
+				GameController.mInstance.mFlashTimerStart=true;
+				GameController.mInstance.mFlashTotalTime=3;
+			}
+			GameController.mInstance.mPropertyIndexInUse=1;
+			mExchangePropertyButton.RefreshPropertyButtonInteractiveState();//刷新按钮状态
+			mEliminationPropertyButton.RefreshPropertyButtonInteractiveState();
+			mRandomPropertyButton.RefreshPropertyButtonInteractiveState();
+
+			MyClass.mPropertyPoints-=MyClass.mPropertyCost[GameController.mInstance.mPropertyIndexInUse];
+			GameController.mInstance.DisplayPropertyPoints();//刷新属性分值显示
+			mExchangePropertyButton.RefreshPropertyButtonActiveState();//刷新按钮状态
+			mEliminationPropertyButton.RefreshPropertyButtonActiveState();
+			mRandomPropertyButton.RefreshPropertyButtonActiveState();
+
+			GameController.mInstance.mEliminationPropertySelectedBlockNumber=0;
+			GameController.mInstance.CleanBlockBlendState();
+			GameController.mInstance.CleanBlockExtendState();
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class RestartButton : MonoBehaviour
+{
+    public void RestartButtonClick()
+    {
+        if (MyClass.mSecondaryMenuClickEnable)
+        {
+            MyClass.mSecondaryMenuClickEnable = false;
+            MyClass.mAutoSaveState = 0;
+            MyClass.mIsGuiding = false;
+            MyClass.Sound_AudioPlay(GameObject.Find("BackGroundPlayer").GetComponent<AudioSource>(), Resources.Load<AudioClip>("audio/18"), MyClass.mSoundEnable);
+            Application.LoadLevel("Game");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class ResumeButton : MonoBehaviour
+{
+    public void ResumeButtonClick()
+    {  
+        if (MyClass.mSecondaryMenuClickEnable)
+        {
+            MyClass.mSecondaryMenuClickEnable = false;
+            MyClass.Sound_AudioPlay(GameObject.Find("BackGroundPlayer").GetComponent<AudioSource>(), Resources.Load<AudioClip>("audio/18"), MyClass.mSoundEnable);
+            transform.parent.GetComponent<Animator>().SetTrigger("PauseImageUp");
+        }
+    }
+}

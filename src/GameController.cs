@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class GameController : MonoBehaviour 
+{
+	//1.游戏阶段枚举
+	public enum AllGameState
+	{
+		Game_Load = 0,
+		Game_Playing,
+		Game_Pause,
+		Game_Defeat,
+		Game_Win,
+	}
+}
