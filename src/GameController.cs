@@ -1,14 +1,19 @@
 using UnityEngine;
 
-public class GameController : MonoBehaviour 
+//1.游戏阶段枚举
+public enum AllGameState
 {
-	//1.游戏阶段枚举
-	public enum AllGameState
-	{
-		Game_Load = 0,
-		Game_Playing,
-		Game_Pause,
-		Game_Defeat,
-		Game_Win,
-	}
+	Game_Load = 0,
+	Game_Playing,
+	Game_Pause,
+	Game_Defeat,
+	Game_Win,
+}
+
+public enum AllGameMode
+{
+	Game_Nomal = 0,
+	Game_Arcade,
+	Game_Flash,
+	Game_Refresh,
 }

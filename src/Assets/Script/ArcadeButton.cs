@@ -13,7 +13,7 @@ public class ArcadeButton : MonoBehaviour {
         mUnlockDefeatTimer = 0;
         mUnlockSuccessTimer = 0;
         mModeLockImage = this.transform.GetChild(0).gameObject;
-        if(MyClass.mModeLockState[(int)ArcadeMode.MagicIsle] == 1)
+        if(MyClass.mModeLockState[(int)AllGameMode.Game_Arcade] == 1)
         {
             mModeLockImage.SetActive(false);
         }
@@ -46,7 +46,7 @@ public class ArcadeButton : MonoBehaviour {
             {
                 mButtonMoveState = 0;
                 mUnlockSuccessTimer = 0;
-                MyClass.mModeLockState[(int)ArcadeMode.MagicIsle] = 1;
+                MyClass.mModeLockState[(int)AllGameMode.Game_Arcade] = 1;
                 mModeLockImage.SetActive(false);
                 MyClass.mSecondaryMenuClickEnable = true;
             }
@@ -63,19 +63,19 @@ public class ArcadeButton : MonoBehaviour {
             MyClass.Sound_AudioPlay(GameObject.Find("BackGroundPlayer").GetComponent<AudioSource>(),
                 Resources.Load<AudioClip>("audio/18"),
                 MyClass.mSoundEnable);
-            if (MyClass.mModeLockState[(int)ArcadeMode.MagicIsle] == 1)
+            if (MyClass.mModeLockState[(int)AllGameMode.Game_Arcade] == 1)
             {
-                MyClass.mGameMode = (int)ArcadeMode.MagicIsle;
+                MyClass.mGameMode = (int)AllGameMode.Game_Arcade;
                 Application.LoadLevel("Game");
             }
-            else if (MyClass.mPropertyPoints < MyClass.mModeUnlockProperyPionts[(int)ArcadeMode.MagicIsle])
+            else if (MyClass.mPropertyPoints < MyClass.mModeUnlockProperyPionts[(int)AllGameMode.Game_Arcade])
             {
                 mStartPosition = this.transform.position;
                 mButtonMoveState = 1;
             }
             else
             {
-                MyClass.mPropertyPoints = MyClass.mPropertyPoints - MyClass.mModeUnlockProperyPionts[(int)ArcadeMode.MagicIsle];
+                MyClass.mPropertyPoints = MyClass.mPropertyPoints - MyClass.mModeUnlockProperyPionts[(int)AllGameMode.Game_Arcade];
                 mButtonMoveState = 2;
             }
             

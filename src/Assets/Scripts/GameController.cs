@@ -361,6 +361,7 @@ public class GameController : MonoBehaviour
 				this.mGameBlocks[n, m].GetComponent<Block>().mBlockVerticalIndex = m;
 			}
 		}
+		this.Month_GetMaxBlockValue();
 		this.mInitBlockMoveHindex = 0;
 		this.mInitBlockMoveVindex = 0;
 		this.mInitBlockMoveCount = 0;

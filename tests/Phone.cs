@@ -1,0 +1,136 @@
+// Plays the game as a player does through the console host: a new start with a prefs file of its own,
+// typed commands, and restarts of the program (quit, then start again on the same prefs).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection.Emit;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+sealed class Phone : IDisposable
+{
+	readonly StringWriter output = new StringWriter();
+	readonly TextWriter console = Console.Out;
+	readonly string prefs = Path.GetTempFileName();
+	readonly int seed;
+
+	// Prefs to start with, as "key=value" (an int, or a float with a dot).
+	public Phone(int seed = 1, params string[] saved)
+	{
+		this.seed = seed;
+		Engine.Quit();
+		Console.SetOut(output);
+		PlayerPrefs.path = prefs;
+		foreach (string pair in saved)
+		{
+			string[] parts = pair.Split('=');
+			if (parts[1].Contains("."))
+			{
+				PlayerPrefs.SetFloat(parts[0], float.Parse(parts[1], System.Globalization.CultureInfo.InvariantCulture));
+			}
+			else
+			{
+				PlayerPrefs.SetInt(parts[0], int.Parse(parts[1]));
+			}
+		}
+		Start();
+	}
+
+	// A returning player, who has played the tutorial.
+	public static string[] Returning(params string[] more)
+	{
+		var saved = new List<string> { "firstPlay=0" };
+		saved.AddRange(more);
+		return saved.ToArray();
+	}
+
+	// A returning player's unfinished game of that mode, rows given top row first.
+	public static string[] Saved(int mode, params string[] rows)
+	{
+		var saved = new List<string> { "autoSaveState=1", "gameMode=" + mode };
+		for (int row = 0; row < 5; row++)
+		{
+			string[] values = rows[4 - row].Split(' ', StringSplitOptions.RemoveEmptyEntries);
+			for (int column = 0; column < 5; column++)
+			{
+				saved.Add("autoSaveBlockValue" + column + "-" + row + "=" + values[column]);
+			}
+		}
+		return Returning(saved.ToArray());
+	}
+
+	void Start()
+	{
+		// A new process: the game's and the SDK's statics start over, over the registered resources.
+		Scenes.Register();
+		Rerun(typeof(MyClass));
+		Rerun(typeof(SdkToU3d));
+		UnityEngine.Random.InitState(seed);
+		Program.Start();
+	}
+
+	static void Rerun(Type type)
+	{
+		var rerun = new DynamicMethod("Rerun" + type.Name, null, Type.EmptyTypes, type.Module, true);
+		ILGenerator code = rerun.GetILGenerator();
+		code.Emit(OpCodes.Call, type.TypeInitializer);
+		code.Emit(OpCodes.Ret);
+		rerun.Invoke(null, null);
+	}
+
+	public string Output => output.ToString();
+
+	// Runs a command and returns what it printed.
+	public string Do(string command)
+	{
+		int from = output.GetStringBuilder().Length;
+		Program.Command(command);
+		return output.ToString().Substring(from);
+	}
+
+	public string Restart()
+	{
+		Do("quit");
+		int from = output.GetStringBuilder().Length;
+		Start();
+		return output.ToString().Substring(from);
+	}
+
+	public static GameController Game => GameController.mInstance;
+
+	public static int Value(int column, int row)
+	{
+		return Game.mGameBlocks[column, row].GetComponent<Block>().mBlockValue;
+	}
+
+	public static string Board()
+	{
+		var rows = new List<string>();
+		for (int row = 4; row >= 0; row--)
+		{
+			var values = new List<string>();
+			for (int column = 0; column < 5; column++)
+			{
+				values.Add(Value(column, row).ToString());
+			}
+			rows.Add(string.Join(" ", values));
+		}
+		return string.Join(" / ", rows);
+	}
+
+	public static bool Shown(string name)
+	{
+		GameObject found = GameObject.Find(name) ?? GameObject.Find(name + "(Clone)");
+		return found != null;
+	}
+
+	public void Dispose()
+	{
+		Engine.Quit();
+		Console.SetOut(console);
+		File.Delete(prefs);
+		Assert.DoesNotContain("Exception", Output);
+	}
+}
