@@ -6,18 +6,6 @@ public class GameMenuTests
 	// A group of 1s at the bottom right keeps the game going; two 10s at the bottom left merge into 11.
 	static readonly string[] toEleven = { "1 2 1 2 1", "2 1 2 1 2", "1 2 1 2 1", "2 1 2 1 1", "10 10 1 2 1" };
 
-	static string Group()
-	{
-		for (int i = 0; i < 25; i++)
-		{
-			if (!Phone.Game.mGameBlocks[i % 5, i / 5].GetComponent<Block>().IsIsolateBlock())
-			{
-				return "tap " + i % 5 + " " + i / 5;
-			}
-		}
-		return null;
-	}
-
 	[Fact]
 	public void PauseStopsPlayUntilResumeAndRestartsOrLeaves()
 	{
@@ -26,14 +14,14 @@ public class GameMenuTests
 		string board = Phone.Board();
 		Assert.Contains("shown: TextInformationImage (goal), SecondGoalNumImage (11), BlockValueImage (4), PauseImage", phone.Do("click PauseButton"));
 		Assert.Equal(AllGameState.Game_Pause, MyClass.mGameState);
-		phone.Do(Group());
+		phone.Do(Phone.Tap(true));
 		Assert.Equal(board, Phone.Board());
 
 		phone.Do("click ResumeButton");
 		Assert.False(Phone.Shown("PauseImage"));
 		Assert.Equal(AllGameState.Game_Playing, MyClass.mGameState);
 		Assert.Equal(board, Phone.Board());
-		phone.Do(Group());
+		phone.Do(Phone.Tap(true));
 		Assert.NotEqual(0, MyClass.mScore[0]);
 
 		phone.Do("click PauseButton");
@@ -71,7 +59,7 @@ public class GameMenuTests
 		Assert.True(GameObject.Find("BackGroundPlayer1").GetComponent<AudioSource>().isPlaying);
 		Assert.Contains("BackGroundPlayer1 pauses music", phone.Do("click MusicButton"));
 		Assert.False(music.GetBool("VoiceEnable"));
-		string quiet = phone.Do("click ResumeButton") + phone.Do(Group());
+		string quiet = phone.Do("click ResumeButton") + phone.Do(Phone.Tap(true));
 		Assert.NotEqual(0, MyClass.mScore[0]);
 		Assert.DoesNotContain("plays sound", quiet);
 
@@ -158,7 +146,7 @@ public class GameMenuTests
 
 		phone.Do("click GuideImage");
 		Assert.False(Phone.Shown("GuideImage"));
-		Assert.Contains("plays sound", phone.Do(Group()));
+		Assert.Contains("plays sound", phone.Do(Phone.Tap(true)));
 
 		phone.Restart();
 		Assert.False(MyClass.mIsGuiding);

@@ -120,6 +120,19 @@ sealed class Phone : IDisposable
 		return string.Join(" / ", rows);
 	}
 
+	// The tap on the first block, bottom row first, that is in a group, or that is alone.
+	public static string Tap(bool group)
+	{
+		for (int i = 0; i < 25; i++)
+		{
+			if (Game.mGameBlocks[i % 5, i / 5].GetComponent<Block>().IsIsolateBlock() != group)
+			{
+				return "tap " + i % 5 + " " + i / 5;
+			}
+		}
+		return null;
+	}
+
 	public static bool Shown(string name)
 	{
 		GameObject found = GameObject.Find(name) ?? GameObject.Find(name + "(Clone)");
