@@ -9,7 +9,7 @@ public static class SdkToU3d
 {
 	public static bool iosSDKEnable;
 	static bool rated;
-	static readonly SortedDictionary<int, int> bestScores = new SortedDictionary<int, int>();
+	static SortedDictionary<int, int> bestScores = new SortedDictionary<int, int>();
 
 	static void Say(string what)
 	{

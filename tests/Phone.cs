@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Reflection.Emit;
 using UnityEngine;
 using Xunit;
@@ -16,26 +17,31 @@ sealed class Phone : IDisposable
 	readonly string prefs = Path.GetTempFileName();
 	readonly int seed;
 
-	// Prefs to start with, as "key=value" (an int, or a float with a dot).
+	// Prefs to start with, as "key=value".
 	public Phone(int seed = 1, params string[] saved)
 	{
 		this.seed = seed;
 		Engine.Quit();
 		Console.SetOut(output);
 		PlayerPrefs.path = prefs;
+		Save(saved);
+		Start();
+	}
+
+	static void Save(string[] saved)
+	{
 		foreach (string pair in saved)
 		{
 			string[] parts = pair.Split('=');
-			if (parts[1].Contains("."))
-			{
-				PlayerPrefs.SetFloat(parts[0], float.Parse(parts[1], System.Globalization.CultureInfo.InvariantCulture));
-			}
-			else
-			{
-				PlayerPrefs.SetInt(parts[0], int.Parse(parts[1]));
-			}
+			PlayerPrefs.SetInt(parts[0], int.Parse(parts[1]));
 		}
-		Start();
+	}
+
+	// The prefs of a day that many days back, under that name ("firstPlay" or "lastPlay").
+	public static string[] DaysAgo(string name, int days)
+	{
+		DateTime day = DateTime.Today.AddDays(-days);
+		return new[] { name + "Year=" + day.Year, name + "Month=" + day.Month, name + "Day=" + day.Day };
 	}
 
 	// A returning player, who has played the tutorial.
@@ -73,6 +79,10 @@ sealed class Phone : IDisposable
 
 	static void Rerun(Type type)
 	{
+		foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+		{
+			field.SetValue(null, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
+		}
 		var rerun = new DynamicMethod("Rerun" + type.Name, null, Type.EmptyTypes, type.Module, true);
 		ILGenerator code = rerun.GetILGenerator();
 		code.Emit(OpCodes.Call, type.TypeInitializer);
@@ -90,10 +100,12 @@ sealed class Phone : IDisposable
 		return output.ToString().Substring(from);
 	}
 
-	public string Restart()
+	// Quits, changes the saved prefs while the program is closed, and starts it again.
+	public string Restart(params string[] saved)
 	{
 		Do("quit");
 		int from = output.GetStringBuilder().Length;
+		Save(saved);
 		Start();
 		return output.ToString().Substring(from);
 	}
