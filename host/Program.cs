@@ -5,7 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Linq;
 using System.Text;
 using UnityEngine;
 using UnityEngine.UI;
@@ -107,7 +106,7 @@ public static class Program
 
 	// The scene, mode, state, scores and points; in a game the board, top row first; then the texts,
 	// pictures and popups, and buttons on screen.
-	public static string Screen()
+	static string Screen()
 	{
 		int mode = MyClass.mGameMode;
 		var screen = new StringBuilder();

@@ -22,10 +22,7 @@ public static class Scenes
 			}
 			for (int i = 0; i < 4; i++)
 			{
-				GameObject fragment = Node("Fragement" + i, null);
-				Picture(fragment);
-				fragment.AddComponent<Fragment>();
-				Resources.Register("fragement/" + i, fragment);
+				Resources.Register("fragement/" + i, Picture<Fragment>("Fragement" + i, null).gameObject);
 			}
 			for (int n = 2; n <= 18; n++)
 			{
@@ -42,11 +39,10 @@ public static class Scenes
 			Resources.Register("prefab/ModeSelectImage", ModeSelectImage());
 			Resources.Register("prefab/SettingImage", SettingImage());
 			blockPrefab = BlockPrefab();
-			smallBlockPrefab = Node("SmallBlock", null);
-			Picture(smallBlockPrefab);
-			SmallBlock smallBlock = smallBlockPrefab.AddComponent<SmallBlock>();
+			SmallBlock smallBlock = Picture<SmallBlock>("SmallBlock", null);
 			smallBlock.lifeTime = 0.5f;
 			smallBlock.moveSpeed = 3;
+			smallBlockPrefab = smallBlock.gameObject;
 			defeatParticlePrefab = Node("DefeatParticle", null);
 			defeatParticlePrefab.AddComponent<ParticleAutoDestroy>().totalLife = 2;
 		});
@@ -72,11 +68,17 @@ public static class Scenes
 		return canvas;
 	}
 
-	static Image Picture(GameObject node, string sprite = null)
+	static Image Picture(GameObject node)
 	{
-		var image = node.AddComponent<Image>();
-		image.sprite = sprite == null ? null : new Sprite(sprite);
-		return image;
+		return node.AddComponent<Image>();
+	}
+
+	// An object with a picture and script T.
+	static T Picture<T>(string name, GameObject parent) where T : MonoBehaviour, new()
+	{
+		GameObject node = Node(name, parent);
+		Picture(node);
+		return node.AddComponent<T>();
 	}
 
 	static void Click(GameObject node, MonoBehaviour target, string method)
@@ -138,12 +140,8 @@ public static class Scenes
 	{
 		GameObject result = Popup(name);
 		result.GetComponent<Animator>().entry = name + "Down";
-		GameObject logo = Node("LevelLogo", result);
-		Picture(logo);
-		logo.AddComponent<LevelLogo>().LogoSprites = modeNames.SelectMany(mode => new[] { new Sprite(mode), new Sprite(mode + "-record") }).ToArray();
-		GameObject light = Node("LightImage", result);
-		Picture(light);
-		light.AddComponent<LightImage>();
+		Picture<LevelLogo>("LevelLogo", result).LogoSprites = modeNames.SelectMany(mode => new[] { new Sprite(mode), new Sprite(mode + "-record") }).ToArray();
+		Picture<LightImage>("LightImage", result);
 		Button<PlayAgainButton>("PlayAgainButton", result, "PlayAgainButtonClick");
 		Button<EndMenuButton>("EndMenuButton", result, "EndMenuButtonClick");
 		Button<ShareButton>("ShareButton", result, "ShareButtonClick");
@@ -155,9 +153,7 @@ public static class Scenes
 	{
 		GameObject eleven = Node("ElevenImage", null);
 		Picture(eleven);
-		GameObject goal = Node("GoalNumImage", eleven);
-		Picture(goal);
-		goal.AddComponent<GoalNumImage>();
+		Picture<GoalNumImage>("GoalNumImage", eleven);
 		Button<OkButton>("OkButton", eleven, "OkButtonClick");
 		Button<NewGoalButton>("NewGoalButton", eleven, "NewGoalButtonClick");
 		return eleven;
@@ -171,10 +167,9 @@ public static class Scenes
 		Button<CheapBuyButton>("CheapBuyButton", background, "CheapBuyButtonClick");
 		Button<BuyButton>("BuyButton", background, "BuyButtonClick");
 		Button<CanclePropertyPanel>("CanclePropertyPanel", shop, "ExitPropertyInterface");
-		GameObject rewarded = Node("ActionPointsRewardedImage", shop);
-		Picture(rewarded);
-		Click(rewarded, rewarded.AddComponent<ActionPointsRewardedImage>(), "Month_ActionPointsRewardedImageClick");
-		rewarded.SetActive(false);
+		var rewarded = Picture<ActionPointsRewardedImage>("ActionPointsRewardedImage", shop);
+		Click(rewarded.gameObject, rewarded, "Month_ActionPointsRewardedImageClick");
+		rewarded.gameObject.SetActive(false);
 		Button<ShareLinkButton>("ShareLinkButton", shop, "ShareLinkButtonClick");
 		Button<ViewVideoButton>("ViewVideoButton", shop, "ViewVideoButtonClick");
 		if (rate)
@@ -260,20 +255,13 @@ public static class Scenes
 	{
 		Node("MenuData", null).AddComponent<MenuDataController>();
 		GameObject canvas = Canvas("MenuCanvas");
-		GameObject background = Node("BackgroundImage", canvas);
-		Picture(background);
-		background.AddComponent<FragementRefresh>();
-		GameObject logo = Node("LogoImage", canvas);
-		Picture(logo);
+		Picture<FragementRefresh>("BackgroundImage", canvas);
+		LogoImage logo = Picture<LogoImage>("LogoImage", canvas);
+		logo.rotateAngleSpeed = 30;
 		logo.transform.localPosition = new Vector3(0, 400, 0);
-		logo.AddComponent<LogoImage>().rotateAngleSpeed = 30;
-		Node("LogoPivot", logo).transform.localPosition = new Vector3(0, -60, 0);
-		GameObject logoText = Node("LogoTextImage", canvas);
-		Picture(logoText);
-		logoText.AddComponent<LogoTextImage>();
-		GameObject mask = Node("MaskOneImage", canvas);
-		Picture(mask);
-		mask.AddComponent<MaskOneImage>();
+		Node("LogoPivot", logo.gameObject).transform.localPosition = new Vector3(0, -60, 0);
+		Picture<LogoTextImage>("LogoTextImage", canvas);
+		Picture<MaskOneImage>("MaskOneImage", canvas);
 		Button<StartButton>("StartButton", canvas, "StartButtonClick");
 		Button<ModeButton>("ModeButton", canvas, "ModeButtonClick");
 		Button<SettingButton>("SettingButton", canvas, "SettingButtonClick");
@@ -301,41 +289,30 @@ public static class Scenes
 		game.mScoreText.AddComponent<Text>();
 		game.mScoreText.AddComponent<ScoreText>();
 
-		game.mClockImage = Node("ClockImage", canvas);
-		Picture(game.mClockImage);
-		var clock = game.mClockImage.AddComponent<ClockImage>();
+		var clock = Picture<ClockImage>("ClockImage", canvas);
+		game.mClockImage = clock.gameObject;
 		clock.playingSprite = new Sprite("clock");
 		clock.defeatSprite = new Sprite("clock-defeat");
 		Node("Minutes", game.mClockImage).AddComponent<Text>();
 		Node("Seconds", game.mClockImage).AddComponent<Text>();
 		game.mClockImage.SetActive(false);
 
-		game.mTextInformationImage = Node("TextInformationImage", canvas);
-		Picture(game.mTextInformationImage);
-		var information = game.mTextInformationImage.AddComponent<TextInformationImage1>();
+		var information = Picture<TextInformationImage1>("TextInformationImage", canvas);
+		game.mTextInformationImage = information.gameObject;
 		information.playingSprite = new Sprite("goal");
 		information.defeatSprite = new Sprite("goal-defeat");
-		GameObject secondGoal = Node("SecondGoalNumImage", game.mTextInformationImage);
-		Picture(secondGoal);
-		secondGoal.AddComponent<SecondGoalNumImage>();
-		GameObject blockValue = Node("BlockValueImage", game.mTextInformationImage);
-		Picture(blockValue);
-		blockValue.AddComponent<BlockValueImage>();
+		Picture<SecondGoalNumImage>("SecondGoalNumImage", game.mTextInformationImage);
+		Picture<BlockValueImage>("BlockValueImage", game.mTextInformationImage);
 
-		game.mFlashInterfaceImage = Node("FlashInterfaceImage", canvas);
-		Picture(game.mFlashInterfaceImage);
-		var flash = game.mFlashInterfaceImage.AddComponent<FlashInterfaceImage>();
+		var flash = Picture<FlashInterfaceImage>("FlashInterfaceImage", canvas);
+		game.mFlashInterfaceImage = flash.gameObject;
 		flash.playingSprite = new Sprite("flash");
 		flash.defeatSprite0 = new Sprite("flash-timeout");
 		flash.defeatSprite1 = new Sprite("flash-defeat");
-		GameObject slider = Node("FlashTimeSlider", game.mFlashInterfaceImage);
-		flash.flashTimeSliderFillArea = Picture(slider);
-		slider.AddComponent<FlashTimeSlider>();
+		flash.flashTimeSliderFillArea = Picture<FlashTimeSlider>("FlashTimeSlider", game.mFlashInterfaceImage).GetComponent<Image>();
 		game.mFlashInterfaceImage.SetActive(false);
 
-		game.mGuideInformationImage = Node("GuideInformationImage", canvas);
-		Picture(game.mGuideInformationImage);
-		game.mGuideInformationImage.AddComponent<GuideInformationImage>();
+		game.mGuideInformationImage = Picture<GuideInformationImage>("GuideInformationImage", canvas).gameObject;
 		game.mGuideInformationImage.SetActive(false);
 
 		game.mGuidePanel = Node("GuidePanel", canvas);
@@ -350,17 +327,13 @@ public static class Scenes
 		guideImage.SetActive(false);
 		guideEnd.shows = new[] { guideImage };
 
-		game.mRefreshInformationImage = Node("RefreshInformationImage", canvas);
-		Picture(game.mRefreshInformationImage);
-		game.mRefreshInformationImage.AddComponent<RefreshInformationImage>();
+		game.mRefreshInformationImage = Picture<RefreshInformationImage>("RefreshInformationImage", canvas).gameObject;
 		game.mRefreshInformationImage.SetActive(false);
 
 		Button<PauseButton>("PauseButton", canvas, "PauseButtonClick");
 		Button<GuideButton>("GuideButton", canvas, "GuideButtonClick");
 
-		GameObject points = Node("PropertyPointImage", canvas);
-		Picture(points);
-		points.AddComponent<PropertyPointImage>();
+		GameObject points = Picture<PropertyPointImage>("PropertyPointImage", canvas).gameObject;
 		var shop = points.AddComponent<PropertyInterface>();
 		Click(points, shop, "DisplayPropertyInterface");
 		game.mPropertyPointText = Node("PropertyPointText", points).AddComponent<Text>();

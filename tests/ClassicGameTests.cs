@@ -4,9 +4,6 @@ using Xunit;
 
 public class ClassicGameTests
 {
-	// Two blocks that merge into 7 and leave no group, whatever block drops in at the top.
-	static readonly string[] lastMerge = { "9 7 9 7 9", "1 2 8 4 1", "2 3 4 1 2", "1 5 6 2 1", "2 1 6 3 2" };
-
 	[Fact]
 	public void FirstStartOpensTheMenuWithFifteenPoints()
 	{
@@ -41,9 +38,7 @@ public class ClassicGameTests
 	[Fact]
 	public void TapMergesTheGroupIntoTheTappedBlockAndTheColumnsFall()
 	{
-		using var phone = new Phone(1, Phone.Saved(0, "1 2 1 2 1", "2 1 2 1 2", "1 2 1 2 1", "2 1 2 3 3", "1 2 1 3 2"));
-		phone.Do("wait 1");
-		phone.Do("click ResumeButton");
+		using var phone = Phone.Resumed(new[] { "1 2 1 2 1", "2 1 2 1 2", "1 2 1 2 1", "2 1 2 3 3", "1 2 1 3 2" });
 		string lone = phone.Do("tap 0 0");
 		Assert.Equal("1 2 1 2 1 / 2 1 2 1 2 / 1 2 1 2 1 / 2 1 2 3 3 / 1 2 1 3 2", Phone.Board());
 		Assert.DoesNotContain("plays sound", lone);
@@ -62,9 +57,7 @@ public class ClassicGameTests
 	[Fact]
 	public void NoGroupLeftLosesTheGameAndKeepsTheBestScore()
 	{
-		using var phone = new Phone(1, Phone.Saved(0, lastMerge));
-		phone.Do("wait 1");
-		phone.Do("click ResumeButton");
+		using var phone = Phone.Resumed(Phone.LastMerge);
 		string end = phone.Do("tap 2 0") + phone.Do("wait 2");
 		Assert.Equal(AllGameState.Game_Defeat, MyClass.mGameState);
 		Assert.Contains("plays sound audio/17", end);
@@ -85,9 +78,7 @@ public class ClassicGameTests
 	[Fact]
 	public void ReachingFifteenWinsTheGame()
 	{
-		using var phone = new Phone(1, Phone.Saved(0, "1 2 1 2 1", "2 1 2 1 2", "1 2 1 2 1", "2 1 2 1 1", "14 14 1 2 1"));
-		phone.Do("wait 1");
-		phone.Do("click ResumeButton");
+		using var phone = Phone.Resumed(new[] { "1 2 1 2 1", "2 1 2 1 2", "1 2 1 2 1", "2 1 2 1 1", "14 14 1 2 1" });
 		phone.Do("tap 0 0");
 		string end = phone.Do("wait 3");
 		Assert.Equal(AllGameState.Game_Win, MyClass.mGameState);

@@ -73,10 +73,8 @@ public class GameMenuTests
 	[Fact]
 	public void ReachingTheGoalPausesForTheGoalPopup()
 	{
-		using (var phone = new Phone(1, Phone.Saved(0, toEleven)))
+		using (var phone = Phone.Resumed(toEleven))
 		{
-			phone.Do("wait 1");
-			phone.Do("click ResumeButton");
 			phone.Do("tap 0 0");
 			Assert.Equal(AllGameState.Game_Pause, MyClass.mGameState);
 			Assert.True(Phone.Shown("ElevenImage"));
@@ -90,10 +88,8 @@ public class GameMenuTests
 			phone.Do("tap 4 0");
 			Assert.Equal(2, Phone.Value(4, 0));
 		}
-		using (var phone = new Phone(1, Phone.Saved(0, toEleven)))
+		using (var phone = Phone.Resumed(toEleven))
 		{
-			phone.Do("wait 1");
-			phone.Do("click ResumeButton");
 			phone.Do("tap 0 0");
 			phone.Do("click NewGoalButton");
 			Assert.False(Phone.Shown("ElevenImage"));
@@ -104,9 +100,7 @@ public class GameMenuTests
 	[Fact]
 	public void TheGoalStopsRisingAtFourteen()
 	{
-		using var phone = new Phone(1, Phone.Saved(0, "1 2 1 2 1", "2 1 2 1 2", "1 2 1 2 1", "2 1 2 1 1", "13 13 1 2 1"));
-		phone.Do("wait 1");
-		phone.Do("click ResumeButton");
+		using var phone = Phone.Resumed(new[] { "1 2 1 2 1", "2 1 2 1 2", "1 2 1 2 1", "2 1 2 1 1", "13 13 1 2 1" });
 		Phone.Game.mRealtimeSecondaryGoalNumer = 14;
 		phone.Do("tap 0 0");
 		Assert.True(Phone.Shown("ElevenImage"));

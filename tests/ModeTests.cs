@@ -121,14 +121,8 @@ public class ModeTests
 		phone.Do("wait 2");
 		Assert.False(Phone.Game.mRefreshMoving || Phone.Game.mInitMoving);
 		Assert.NotEqual(board, Phone.Board());
-		Assert.Equal(Sorted(board), Sorted(Phone.Board()));
+		Assert.Equal(board.Split(' ').OrderBy(value => value), Phone.Board().Split(' ').OrderBy(value => value));
 		Assert.NotNull(Phone.Tap(true));
-	}
-
-	static string Sorted(string board)
-	{
-		char[] values = board.Replace(" / ", " ").Split(' ').Select(int.Parse).OrderBy(value => value).Select(value => (char)('a' + value)).ToArray();
-		return new string(values);
 	}
 
 	[Fact]

@@ -52,19 +52,26 @@ sealed class Phone : IDisposable
 		return saved.ToArray();
 	}
 
-	// A returning player's unfinished game of that mode, rows given top row first.
-	public static string[] Saved(int mode, params string[] rows)
+	// Two blocks that merge into 7 (96 points) and leave no group, whatever block drops in at the top.
+	public static readonly string[] LastMerge = { "9 7 9 7 9", "1 2 8 4 1", "2 3 4 1 2", "1 5 6 2 1", "2 1 6 3 2" };
+
+	// A returning player's unfinished classic game on that board (rows top first), resumed from its pause menu.
+	public static Phone Resumed(string[] rows, params string[] more)
 	{
-		var saved = new List<string> { "autoSaveState=1", "gameMode=" + mode };
+		var saved = new List<string>(Returning("autoSaveState=1", "gameMode=0"));
 		for (int row = 0; row < 5; row++)
 		{
-			string[] values = rows[4 - row].Split(' ', StringSplitOptions.RemoveEmptyEntries);
+			string[] values = rows[4 - row].Split(' ');
 			for (int column = 0; column < 5; column++)
 			{
 				saved.Add("autoSaveBlockValue" + column + "-" + row + "=" + values[column]);
 			}
 		}
-		return Returning(saved.ToArray());
+		saved.AddRange(more);
+		var phone = new Phone(1, saved.ToArray());
+		phone.Do("wait 1");
+		phone.Do("click ResumeButton");
+		return phone;
 	}
 
 	void Start()

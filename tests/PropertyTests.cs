@@ -8,14 +8,6 @@ public class PropertyTests
 	// One group, two 3s at the bottom left.
 	static readonly string[] onePair = { "1 2 1 2 1", "2 1 2 1 2", "1 2 1 2 1", "2 1 2 1 2", "3 3 1 2 1" };
 
-	static Phone Play(string[] board, params string[] more)
-	{
-		var phone = new Phone(1, Phone.Saved(0, board).Concat(more).ToArray());
-		phone.Do("wait 1");
-		phone.Do("click ResumeButton");
-		return phone;
-	}
-
 	static bool Pictured(string name)
 	{
 		return GameObject.Find(name).GetComponent<Image>().enabled;
@@ -24,7 +16,7 @@ public class PropertyTests
 	[Fact]
 	public void PropertyButtonsShowWhatThePointsAllowAndLockWhileOneIsInUse()
 	{
-		using var phone = Play(onePair, "propertyPoints=7");
+		using var phone = Phone.Resumed(onePair, "propertyPoints=7");
 		Assert.Contains("texts: ScoreText 0, PropertyPointImage/PropertyPointText 7", phone.Output);
 		Assert.True(Pictured("ExchangePropertyEnableButton") && Pictured("RandomPropertyEnableButton"));
 		Assert.False(Pictured("EliminationPropertyShopButton"));
@@ -46,7 +38,7 @@ public class PropertyTests
 	[Fact]
 	public void ExchangeSwapsTwoBlocksAndLosesWhenNoGroupIsLeft()
 	{
-		using var phone = Play(onePair);
+		using var phone = Phone.Resumed(onePair);
 		phone.Do("click ExchangePropertyEnableButton");
 		Assert.Equal(10, MyClass.mPropertyPoints);
 		phone.Do("tap 0 0");
@@ -60,7 +52,7 @@ public class PropertyTests
 	[Fact]
 	public void EliminationRemovesEveryBlockOfTheTappedValue()
 	{
-		using var phone = Play(new[] { "1 2 1 2 1", "2 3 2 1 2", "1 2 1 2 1", "2 1 2 3 2", "3 2 1 1 1" });
+		using var phone = Phone.Resumed(new[] { "1 2 1 2 1", "2 3 2 1 2", "1 2 1 2 1", "2 1 2 3 2", "3 2 1 1 1" });
 		phone.Do("click EliminationPropertyEnableButton");
 		Assert.Equal(10, MyClass.mPropertyPoints);
 		phone.Do("tap 3 1");
@@ -91,7 +83,7 @@ public class PropertyTests
 	[Fact]
 	public void TheShopRewardsRatingSharingAndVideosButNotAnUnpaidPurchase()
 	{
-		using var phone = Play(onePair);
+		using var phone = Phone.Resumed(onePair);
 		phone.Do("click PropertyPointImage");
 		Assert.Equal(AllGameState.Game_Pause, MyClass.mGameState);
 		Assert.True(Phone.Shown("CheapBuyButton"));

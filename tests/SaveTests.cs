@@ -41,9 +41,7 @@ public class SaveTests
 	[Fact]
 	public void AFinishedGameIsNotResumed()
 	{
-		using var phone = new Phone(1, Phone.Saved(0, "9 7 9 7 9", "1 2 8 4 1", "2 3 4 1 2", "1 5 6 2 1", "2 1 6 3 2"));
-		phone.Do("wait 1");
-		phone.Do("click ResumeButton");
+		using var phone = Phone.Resumed(Phone.LastMerge);
 		phone.Do("tap 2 0");
 		Assert.Equal(AllGameState.Game_Defeat, MyClass.mGameState);
 		phone.Restart();
@@ -53,9 +51,7 @@ public class SaveTests
 	[Fact]
 	public void ScoresPointsModesAndSettingsSurviveARestart()
 	{
-		using var phone = new Phone(1, Phone.Saved(0, "9 7 9 7 9", "1 2 8 4 1", "2 3 4 1 2", "1 5 6 2 1", "2 1 6 3 2"));
-		phone.Do("wait 1");
-		phone.Do("click ResumeButton");
+		using var phone = Phone.Resumed(Phone.LastMerge);
 		phone.Do("tap 2 0");
 		phone.Do("wait 2");
 		phone.Do("click EndMenuButton");

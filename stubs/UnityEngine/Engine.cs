@@ -8,7 +8,7 @@ namespace UnityEngine
 {
 	public static class Engine
 	{
-		public const float step = 0.02f;
+		internal const float step = 0.02f;
 		internal static double now;
 		internal static bool assetMode;
 		internal static bool building;
@@ -93,7 +93,7 @@ namespace UnityEngine
 			}
 		}
 
-		public static void Frame()
+		static void Frame()
 		{
 			now += step;
 			for (Timer due = Due(); due != null; due = Due())

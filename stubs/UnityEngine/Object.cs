@@ -422,7 +422,7 @@ namespace UnityEngine
 		Transform parentTransform;
 		internal readonly List<Transform> children = new List<Transform>();
 		public Vector3 localPosition;
-		public Quaternion localRotation = Quaternion.identity;
+		internal Quaternion localRotation = Quaternion.identity;
 		public Vector3 localScale = Vector3.one;
 
 		internal Transform(GameObject owner)
@@ -430,11 +430,7 @@ namespace UnityEngine
 			gameObject = owner;
 		}
 
-		public Transform parent
-		{
-			get { return parentTransform; }
-			set { SetParent(value, true); }
-		}
+		public Transform parent => parentTransform;
 
 		public int childCount => children.Count;
 
@@ -503,7 +499,7 @@ namespace UnityEngine
 			set { localRotation = parentTransform == null ? value : Quaternion.Inverse(parentTransform.rotation) * value; }
 		}
 
-		public Vector3 lossyScale => parentTransform == null ? localScale : Vector3.Scale(parentTransform.lossyScale, localScale);
+		internal Vector3 lossyScale => parentTransform == null ? localScale : Vector3.Scale(parentTransform.lossyScale, localScale);
 
 		public Vector3 right => rotation * new Vector3(1, 0, 0);
 
