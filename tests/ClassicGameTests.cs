@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -88,5 +89,17 @@ public class ClassicGameTests
 
 		phone.Do("click EndMenuButton");
 		Assert.Equal("Menu", Engine.scene);
+	}
+
+	[Fact]
+	public void AWinThatLeavesNoGroupIsOnlyAWin()
+	{
+		using var phone = Phone.Resumed(Phone.LastMergeOf(14), "popRateEnableToday=1");
+		string end = phone.Do("tap 2 0") + phone.Do("wait 3");
+		Assert.Equal(AllGameState.Game_Win, MyClass.mGameState);
+		Assert.True(Phone.Shown("WinImage"));
+		Assert.False(Phone.Shown("DefeatImage"));
+		Assert.Single(Regex.Matches(end, "audio/17"));
+		Assert.Equal(1, MyClass.mPlayedNumerToday);
 	}
 }

@@ -95,6 +95,14 @@ public class GameMenuTests
 			Assert.False(Phone.Shown("ElevenImage"));
 			Assert.True(Phone.Shown("DefeatImage"));
 		}
+		using (var phone = Phone.Resumed(Phone.LastMergeOf(10), "gameMode=1"))
+		{
+			phone.Do("tap 2 0");
+			phone.Do("wait 3");
+			Assert.False(Phone.Shown("ElevenImage"));
+			Assert.True(Phone.Shown("DefeatImage"));
+			Assert.Equal(AllGameState.Game_Defeat, MyClass.mGameState);
+		}
 	}
 
 	[Fact]

@@ -126,6 +126,18 @@ public class ModeTests
 	}
 
 	[Fact]
+	public void NoShuffleAfterTheMergeThatLosesTheGame()
+	{
+		using var phone = Phone.Resumed(Phone.LastMerge, "gameMode=3", "lockState3=1");
+		Phone.Game.mStepNumToNext = 1;
+		phone.Do("tap 2 0");
+		phone.Do("wait 3");
+		Assert.Equal(AllGameState.Game_Defeat, MyClass.mGameState);
+		Assert.False(Phone.Game.mBlockClickEnable);
+		Assert.Equal(0, MyClass.mAutoSaveState);
+	}
+
+	[Fact]
 	public void SettingsSwitchSoundAndMusicAndReachTheSdk()
 	{
 		using var phone = new Phone();

@@ -55,6 +55,12 @@ sealed class Phone : IDisposable
 	// Two blocks that merge into 7 (96 points) and leave no group, whatever block drops in at the top.
 	public static readonly string[] LastMerge = { "9 7 9 7 9", "1 2 8 4 1", "2 3 4 1 2", "1 5 6 2 1", "2 1 6 3 2" };
 
+	// The same for two blocks of that value, under a top row that no dropped-in block matches.
+	public static string[] LastMergeOf(int value)
+	{
+		return new[] { "9 8 9 8 9", "1 2 8 4 1", "2 3 4 1 2", "1 5 " + value + " 2 1", "2 1 " + value + " 3 2" };
+	}
+
 	// A returning player's unfinished classic game on that board (rows top first), resumed from its pause menu.
 	public static Phone Resumed(string[] rows, params string[] more)
 	{

@@ -1035,7 +1035,7 @@ public class GameController : MonoBehaviour
 			{
 				this.mStepNumFromLast++;
 			}
-			if (MyClass.mGameMode == 3 && this.mStepNumFromLast == this.mStepNumToNext && MyClass.mGameState == AllGameState.Game_Playing)
+			if (MyClass.mGameMode == 3 && this.mStepNumFromLast == this.mStepNumToNext && MyClass.mGameState == AllGameState.Game_Playing && !this.GameDefeatJudgement())
 			{
 				this.mStepNumFromLast = 0;
 				this.mStepNumToNext = UnityEngine.Random.Range(9, 16);
@@ -1055,7 +1055,7 @@ public class GameController : MonoBehaviour
 				this.mBlockClickEnable = true;
 			}
 			this.AchievementJudegmentByMaxValue();
-			if (this.GameDefeatJudgement())
+			if (this.GameDefeatJudgement() && !this.GameWinJudgement())
 			{
 				this.GameDefeat();
 			}
@@ -1063,7 +1063,7 @@ public class GameController : MonoBehaviour
 			{
 				this.GameWin();
 			}
-			if (!this.mSecondaryGoalNumCompleted && this.mCurrentMaxValue == this.mRealtimeSecondaryGoalNumer)
+			if (!this.mSecondaryGoalNumCompleted && this.mCurrentMaxValue == this.mRealtimeSecondaryGoalNumer && !this.GameDefeatJudgement())
 			{
 				this.SecondaryGoalCompleted();
 			}

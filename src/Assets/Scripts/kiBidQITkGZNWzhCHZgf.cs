@@ -2184,6 +2184,7 @@ public class kiBidQITkGZNWzhCHZgf
 		for(;;)
 		{
 			System.Console.WriteLine(-0.0001675465);
+			break;
 		}
 	}
 
@@ -3741,6 +3742,7 @@ public class kiBidQITkGZNWzhCHZgf
 		for(;;)
 		{
 			Console.WriteLine(-9486.754);
+			break;
 		}
 	}
 }
