@@ -1,13 +1,14 @@
+using System;
 using System.Threading.Tasks;
 using Xunit;
 
 public class ObfuscatedCodeTests
 {
 	[Fact]
-	public void TheObfuscationClassReturns()
+	public async Task TheObfuscationClassReturns()
 	{
 		var code = new kiBidQITkGZNWzhCHZgf();
-		Assert.True(Task.Run(() => code.PhdbAcfwaxsPXESJqwOxxXuOTx()).Wait(5000));
-		Assert.True(Task.Run(() => code.lkE()).Wait(5000));
+		await Task.Run(() => code.PhdbAcfwaxsPXESJqwOxxXuOTx()).WaitAsync(TimeSpan.FromSeconds(5));
+		await Task.Run(() => code.lkE()).WaitAsync(TimeSpan.FromSeconds(5));
 	}
 }
