@@ -53,9 +53,9 @@ sealed class Phone : IDisposable
 	}
 
 	// Two blocks that merge into 7 (96 points) and leave no group, whatever block drops in at the top.
-	public static readonly string[] LastMerge = { "9 7 9 7 9", "1 2 8 4 1", "2 3 4 1 2", "1 5 6 2 1", "2 1 6 3 2" };
+	public static readonly string[] LastMerge = LastMergeOf(6);
 
-	// The same for two blocks of that value, under a top row that no dropped-in block matches.
+	// The same for two blocks of that value (6 to 14), under a top row that no dropped-in block matches.
 	public static string[] LastMergeOf(int value)
 	{
 		return new[] { "9 8 9 8 9", "1 2 8 4 1", "2 3 4 1 2", "1 5 " + value + " 2 1", "2 1 " + value + " 3 2" };
