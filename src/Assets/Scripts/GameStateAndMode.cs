@@ -1,6 +1,6 @@
 using UnityEngine;
 
-//1.游戏阶段枚举
+//游戏阶段枚举
 public enum AllGameState
 {
 	Game_Load = 0,
