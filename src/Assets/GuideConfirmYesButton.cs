@@ -10,7 +10,7 @@ public class GuideConfirmYesButton : MonoBehaviour {
 			MyClass.Sound_AudioPlay(GameObject.Find("BackGroundPlayer").GetComponent<AudioSource>(),
 			                        Resources.Load<AudioClip>("audio/18"),
 			                        MyClass.mSoundEnable);
-			MyClass.mGameMode = 0;
+			MyClass.mGameMode = (int)AllGameMode.Game_Nomal;
 			MyClass.mScore[MyClass.mGameMode] = 0;
 			MyClass.mIsGuiding = true;
 			GameController.mInstance.mGuidePanelClickEnable = false;

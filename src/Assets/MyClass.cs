@@ -14,7 +14,7 @@ public class MyClass{
 	public static int[] mModeUnlockProperyPionts = {0,5,5,5};
 	public static int[] mPropertyCost = {5,5,5};
 	public static AllGameState  mGameState = AllGameState.Game_Load;
-	public static int 	mGameMode = 0;
+	public static int 	mGameMode = (int)AllGameMode.Game_Nomal;
 	public static bool	mIsGuiding = false;
 	public static int 	mAutoSaveState = 0;
 	public static int	mFirstPlay = 1;

@@ -59,7 +59,7 @@ public class AutoSaveController : MonoBehaviour {
         }
         if (MyClass.mAutoSaveState == 1)
         {
-            MyClass.mGameMode = PlayerPrefs.GetInt("gameMode", 0);
+            MyClass.mGameMode = PlayerPrefs.GetInt("gameMode", (int)AllGameMode.Game_Nomal);
 
             MyClass.mScore[MyClass.mGameMode] = PlayerPrefs.GetInt("score" + MyClass.mGameMode, 0);
             Application.LoadLevel("Game");

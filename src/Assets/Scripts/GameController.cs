@@ -240,14 +240,14 @@ public class GameController : MonoBehaviour
 		this.mRealtimeSecondaryGoalNumer = MyClass.mSecondaryGoalNumer;
 		if (MyClass.mIsGuiding)
 		{
-			MyClass.mGameMode = 0;
+			MyClass.mGameMode = (int)AllGameMode.Game_Nomal;
 			this.mScoreText.SetActive(false);
 		}
 		else
 		{
 			this.mScoreText.SetActive(true);
 		}
-		if (MyClass.mGameMode == 0 || MyClass.mGameMode == 3)
+		if (MyClass.mGameMode == (int)AllGameMode.Game_Nomal || MyClass.mGameMode == (int)AllGameMode.Game_Refresh)
 		{
 			this.mClockImage.SetActive(false);
 			this.mFlashInterfaceImage.SetActive(false);
@@ -262,7 +262,7 @@ public class GameController : MonoBehaviour
 				this.mGuideInformationImage.SetActive(false);
 			}
 		}
-		if (MyClass.mGameMode == 1)
+		if (MyClass.mGameMode == (int)AllGameMode.Game_Arcade)
 		{
 			this.mTextInformationImage.SetActive(false);
 			this.mFlashInterfaceImage.SetActive(false);
@@ -277,7 +277,7 @@ public class GameController : MonoBehaviour
 			}
 			this.mArcadeTimerStart = false;
 		}
-		if (MyClass.mGameMode == 2)
+		if (MyClass.mGameMode == (int)AllGameMode.Game_Flash)
 		{
 			this.mTextInformationImage.SetActive(false);
 			this.mClockImage.SetActive(false);
@@ -285,7 +285,7 @@ public class GameController : MonoBehaviour
 			this.mFlashTotalTime = 3f;
 			this.mFlashTimerStart = false;
 		}
-		if (MyClass.mGameMode == 3)
+		if (MyClass.mGameMode == (int)AllGameMode.Game_Refresh)
 		{
 			this.mStepNumFromLast = 0;
 			this.mStepNumToNext = UnityEngine.Random.Range(9, 16);
@@ -389,7 +389,7 @@ public class GameController : MonoBehaviour
 
 	private void Update()
 	{
-		if (MyClass.mGameState == AllGameState.Game_Playing && MyClass.mGameMode == 1)
+		if (MyClass.mGameState == AllGameState.Game_Playing && MyClass.mGameMode == (int)AllGameMode.Game_Arcade)
 		{
 			if (this.mArcadeTimerStart)
 			{
@@ -404,7 +404,7 @@ public class GameController : MonoBehaviour
 				this.GameDefeat();
 			}
 		}
-		if (MyClass.mGameState == AllGameState.Game_Playing && MyClass.mGameMode == 2 && this.mFlashTimerStart)
+		if (MyClass.mGameState == AllGameState.Game_Playing && MyClass.mGameMode == (int)AllGameMode.Game_Flash && this.mFlashTimerStart)
 		{
 			this.mFlashTotalTime -= Time.deltaTime;
 		}
@@ -429,11 +429,11 @@ public class GameController : MonoBehaviour
 					PlayerPrefs.SetInt("autoSaveBlockValue" + k + "-" + j, this.mAutoSaveBlockValue[k, j]);
 				}
 			}
-			if (MyClass.mGameMode == 1)
+			if (MyClass.mGameMode == (int)AllGameMode.Game_Arcade)
 			{
 				PlayerPrefs.SetFloat("arcadeTotalTime", this.mArcadeTotalTime);
 			}
-			if (MyClass.mGameMode == 2)
+			if (MyClass.mGameMode == (int)AllGameMode.Game_Flash)
 			{
 				PlayerPrefs.SetFloat("flashTotalTime", this.mFlashTotalTime);
 			}
@@ -1031,11 +1031,11 @@ public class GameController : MonoBehaviour
 		if (this.mPropertyIndexInUse == -1)
 		{
 			this.CleanBlockBlendState();
-			if (MyClass.mGameMode == 3)
+			if (MyClass.mGameMode == (int)AllGameMode.Game_Refresh)
 			{
 				this.mStepNumFromLast++;
 			}
-			if (MyClass.mGameMode == 3 && this.mStepNumFromLast == this.mStepNumToNext && MyClass.mGameState == AllGameState.Game_Playing && !this.GameDefeatJudgement())
+			if (MyClass.mGameMode == (int)AllGameMode.Game_Refresh && this.mStepNumFromLast == this.mStepNumToNext && MyClass.mGameState == AllGameState.Game_Playing && !this.GameDefeatJudgement())
 			{
 				this.mStepNumFromLast = 0;
 				this.mStepNumToNext = UnityEngine.Random.Range(9, 16);
@@ -1076,11 +1076,11 @@ public class GameController : MonoBehaviour
 			GameObject.Find("RandomPropertyButton").GetComponent<PropertyButton>().RefreshPropertyButtonInteractiveState();
 			this.Month_BlockBlendByGroup();
 			this.Month_BlockExtendByGroup();
-			if (MyClass.mGameMode == 1)
+			if (MyClass.mGameMode == (int)AllGameMode.Game_Arcade)
 			{
 				MyClass.mGameState = AllGameState.Game_Playing;
 			}
-			if (MyClass.mGameMode == 2)
+			if (MyClass.mGameMode == (int)AllGameMode.Game_Flash)
 			{
 				GameController.mInstance.mFlashTotalTime = 3f;
 				MyClass.mGameState = AllGameState.Game_Playing;

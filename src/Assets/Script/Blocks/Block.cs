@@ -129,10 +129,10 @@ public class Block : MonoBehaviour {
 			GameObject.Find("RandomPropertyButton").GetComponent<PropertyButton>().RefreshPropertyButtonInteractiveState();
 			GameController.mInstance.Month_BlockBlendByGroup();
 			GameController.mInstance.Month_BlockExtendByGroup();
-			if(MyClass.mGameMode==1){
+			if(MyClass.mGameMode==(int)AllGameMode.Game_Arcade){
 				MyClass.mGameState=AllGameState.Game_Playing;
 			}
-			if(MyClass.mGameMode==2){
+			if(MyClass.mGameMode==(int)AllGameMode.Game_Flash){
 				GameController.mInstance.mFlashTotalTime=3;
 				MyClass.mGameState=AllGameState.Game_Playing;
 			}
@@ -173,10 +173,10 @@ public class Block : MonoBehaviour {
 			GameObject.Find("RandomPropertyButton").GetComponent<PropertyButton>().RefreshPropertyButtonInteractiveState();
 			GameController.mInstance.Month_BlockBlendByGroup();
 			GameController.mInstance.Month_BlockExtendByGroup();
-			if(MyClass.mGameMode==1){
+			if(MyClass.mGameMode==(int)AllGameMode.Game_Arcade){
 				MyClass.mGameState=AllGameState.Game_Playing;
 			}
-			if(MyClass.mGameMode==2){
+			if(MyClass.mGameMode==(int)AllGameMode.Game_Flash){
 				GameController.mInstance.mFlashTotalTime=3;
 				MyClass.mGameState=AllGameState.Game_Playing;
 			}
@@ -189,16 +189,16 @@ public class Block : MonoBehaviour {
 	public void BlockClick(){
 		if(GameController.mInstance.mBlockClickEnable){//普通点击方块消去时的逻辑处理
 			if(mBlockSelectedState==0){
-				if(MyClass.mGameMode==1){
+				if(MyClass.mGameMode==(int)AllGameMode.Game_Arcade){
 					GameController.mInstance.mArcadeTimerStart=true;
 				}
-				if(MyClass.mGameMode==2){
+				if(MyClass.mGameMode==(int)AllGameMode.Game_Flash){
 					GameController.mInstance.mFlashTimerStart=true;
 				}
 				GameController.mInstance.CleanBlockSelectedState();//清空所有块的被选中状态
 				transform.SetAsLastSibling();//调整层级关系让被选中的方块显示靠前
 				if(!IsIsolateBlock()){//非孤立状态
-					if(MyClass.mGameMode==2){
+					if(MyClass.mGameMode==(int)AllGameMode.Game_Flash){
 						GameController.mInstance.mFlashTotalTime=3;//连击重置
 					}
 					GameController.mInstance.mCurrentSelectedValue=mBlockValue;//记录当前被选中值
@@ -228,7 +228,7 @@ public class Block : MonoBehaviour {
 			transform.localScale=1.2f*Vector3.one;
 			GameController.mInstance.mExchangePropertySelectedBlockNumber++;
 			if(GameController.mInstance.mExchangePropertySelectedBlockNumber==2){
-				if(MyClass.mGameMode==2){
+				if(MyClass.mGameMode==(int)AllGameMode.Game_Flash){
 					MyClass.mGameState=AllGameState.Game_Pause;
 				}
 				GameController.mInstance.mExchangeBlockMoveCount=0;
@@ -237,7 +237,7 @@ public class Block : MonoBehaviour {
 		}
 
 		if(GameController.mInstance.mPropertyIndexInUse==1&&GameController.mInstance.mEliminationPropertySelectedBlockNumber==0){//消去属性处理
-			if(MyClass.mGameMode==2){
+			if(MyClass.mGameMode==(int)AllGameMode.Game_Flash){
 				MyClass.mGameState=AllGameState.Game_Pause;
 			}
 			GameController.mInstance.mEliminationPropertySelectedBlockNumber++;

@@ -10,7 +10,7 @@ public class ClockImage : MonoBehaviour {
 		selfImage=GetComponent<Image>();
 	}
 	void Update () {
-		if(MyClass.mGameState==AllGameState.Game_Defeat&&MyClass.mGameMode==1){
+		if(MyClass.mGameState==AllGameState.Game_Defeat&&MyClass.mGameMode==(int)AllGameMode.Game_Arcade){
 			selfImage.sprite=defeatSprite;
 			transform.GetChild(0).gameObject.SetActive(false);
 			transform.GetChild(1).gameObject.SetActive(false);

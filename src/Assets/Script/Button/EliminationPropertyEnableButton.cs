@@ -12,11 +12,11 @@ public class EliminationPropertyEnableButton : MonoBehaviour {
 			                        Resources.Load<AudioClip>("audio/18"),
 			                        MyClass.mSoundEnable);//播放选择按钮音效
 			GameController.mInstance.mBlockClickEnable=false;
-			if(MyClass.mGameMode==1){
+			if(MyClass.mGameMode==(int)AllGameMode.Game_Arcade){
 				GameController.mInstance.mArcadeTimerStart=true;
 				MyClass.mGameState=AllGameState.Game_Pause;
 			}
-			if(MyClass.mGameMode==2){
+			if(MyClass.mGameMode==(int)AllGameMode.Game_Flash){
 				GameController.mInstance.mFlashTimerStart=true;
 				GameController.mInstance.mFlashTotalTime=3;
 			}

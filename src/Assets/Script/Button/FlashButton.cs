@@ -12,7 +12,7 @@ public class FlashButton : MonoBehaviour {
 		unlockDefeatTimer=0;
 		unlockSuccessTimer=0;
 		modeLockImage=transform.GetChild(0).gameObject;
-		if(MyClass.mModeLockState[2]==1){
+		if(MyClass.mModeLockState[(int)AllGameMode.Game_Flash]==1){
 			modeLockImage.SetActive(false);
 		}else{
 			modeLockImage.SetActive(true);
@@ -36,7 +36,7 @@ public class FlashButton : MonoBehaviour {
 			if(unlockSuccessTimer>=0.5f){
 				buttonMoveState=0;
 				unlockSuccessTimer=0;
-				MyClass.mModeLockState[2]=1;
+				MyClass.mModeLockState[(int)AllGameMode.Game_Flash]=1;
 				modeLockImage.SetActive(false);//隐藏锁图片
 				MyClass.mSecondaryMenuClickEnable=true;
 			}
@@ -49,15 +49,15 @@ public class FlashButton : MonoBehaviour {
 			MyClass.Sound_AudioPlay(GameObject.Find("BackGroundPlayer").GetComponent<AudioSource>(),
 			                        Resources.Load<AudioClip>("audio/18"),
 			                        MyClass.mSoundEnable);//播放选择按钮音效
-			if(MyClass.mModeLockState[2]==1){
-				MyClass.mGameMode=2;
+			if(MyClass.mModeLockState[(int)AllGameMode.Game_Flash]==1){
+				MyClass.mGameMode=(int)AllGameMode.Game_Flash;
 				Application.LoadLevel("Game");
 			}else{
-				if(MyClass.mPropertyPoints<MyClass.mModeUnlockProperyPionts[2]){
+				if(MyClass.mPropertyPoints<MyClass.mModeUnlockProperyPionts[(int)AllGameMode.Game_Flash]){
 					startPosition=transform.position;
 					buttonMoveState=1;
 				}else{
-					MyClass.mPropertyPoints-=MyClass.mModeUnlockProperyPionts[2];
+					MyClass.mPropertyPoints-=MyClass.mModeUnlockProperyPionts[(int)AllGameMode.Game_Flash];
 					buttonMoveState=2;
 				}
 			}

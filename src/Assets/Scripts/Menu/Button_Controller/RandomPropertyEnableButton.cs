@@ -16,13 +16,13 @@ public class RandomPropertyEnableButton : MonoBehaviour
 			
 			GameController.mInstance.mBlockClickEnable = false;
 			
-			if(MyClass.mGameMode == 1)
+			if(MyClass.mGameMode == (int)AllGameMode.Game_Arcade)
 			{
 				GameController.mInstance.mArcadeTimerStart = true;
 				MyClass.mGameState = AllGameState.Game_Pause;
 			}
 			
-			if(MyClass.mGameMode == 2)
+			if(MyClass.mGameMode == (int)AllGameMode.Game_Flash)
 			{
 				GameController.mInstance.mFlashTimerStart = true;
 				MyClass.mGameState = AllGameState.Game_Pause;

@@ -23,7 +23,7 @@ public class SecondaryMenu : MonoBehaviour
 	public void CancleSecondaryMenu()
 	{
 		//恢复闪现游戏计时器
-		if(MyClass.mGameMode == 2)
+		if(MyClass.mGameMode == (int)AllGameMode.Game_Flash)
 		{
 			GameController.mInstance.mFlashTotalTime = 3f;
 		}
