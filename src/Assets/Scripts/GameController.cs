@@ -334,7 +334,7 @@ public class GameController : MonoBehaviour
 		{
 			for (int n = 0; n < MyClass.mColume; n++)
 			{
-				this.mBlockFixedPosition[n, m] = this.mBaseBlockPosition + 140f * new Vector3((float)n, (float)m, 0f);
+				this.mBlockFixedPosition[n, m] = this.mBaseBlockPosition + 140f * new Vector3(n, m, 0f);
 				this.mGameBlocks[n, m] = UnityEngine.Object.Instantiate<GameObject>(this.mBlockPrefab, this.mBlockFixedPosition[n, m] + 1200f * Vector3.up, Quaternion.identity);
 				this.mGameBlocks[n, m].transform.SetParent(this.mUICanvas.transform, false);
 				if (MyClass.mAutoSaveState == 0)
@@ -535,89 +535,89 @@ public class GameController : MonoBehaviour
 
 	public void Month_GetMaxBlockValue()
 	{
-		int mCurrentMaxValue = 0;
+		int maxValue = 0;
 		for (int i = 0; i < MyClass.mRow; i++)
 		{
 			for (int j = 0; j < MyClass.mColume; j++)
 			{
-				if (this.mGameBlocks[j, i] != null && this.mGameBlocks[j, i].GetComponent<Block>().mBlockValue > mCurrentMaxValue)
+				if (this.mGameBlocks[j, i] != null && this.mGameBlocks[j, i].GetComponent<Block>().mBlockValue > maxValue)
 				{
-					mCurrentMaxValue = this.mGameBlocks[j, i].GetComponent<Block>().mBlockValue;
+					maxValue = this.mGameBlocks[j, i].GetComponent<Block>().mBlockValue;
 				}
 			}
 		}
-		this.mCurrentMaxValue = mCurrentMaxValue;
+		this.mCurrentMaxValue = maxValue;
 	}
 
-	public void Month_GetMaxBlockValue1()
+	public void Month_GetAdjustedMaxBlockValue()
 	{
-		int mCurrentMaxValue = 0;
+		int maxValue = 0;
 		for (int i = 0; i < MyClass.mRow; i++)
 		{
 			for (int j = 0; j < MyClass.mColume; j++)
 			{
-				if (this.mAdjustedGameBlocks[j, i] != null && this.mAdjustedGameBlocks[j, i].GetComponent<Block>().mBlockValue > mCurrentMaxValue)
+				if (this.mAdjustedGameBlocks[j, i] != null && this.mAdjustedGameBlocks[j, i].GetComponent<Block>().mBlockValue > maxValue)
 				{
-					mCurrentMaxValue = this.mAdjustedGameBlocks[j, i].GetComponent<Block>().mBlockValue;
+					maxValue = this.mAdjustedGameBlocks[j, i].GetComponent<Block>().mBlockValue;
 				}
 			}
 		}
-		this.mCurrentMaxValue = mCurrentMaxValue;
+		this.mCurrentMaxValue = maxValue;
 	}
 
 	public void Month_CreatRandomBlockValue()
 	{
-		int num = 0;
+		int i = 0;
 		this.mBlockRandomValue = new int[MyClass.mRow * MyClass.mColume];
 		this.mBlockRandomIndex = new int[MyClass.mRow * MyClass.mColume];
 		this.mBlockRandomValue[0] = 4;
-		int num2 = UnityEngine.Random.Range(1, 9);
-		for (num = 1; num < num2 + 1; num++)
+		int threeCount = UnityEngine.Random.Range(1, 9);
+		for (i = 1; i < threeCount + 1; i++)
 		{
-			this.mBlockRandomValue[num] = 3;
+			this.mBlockRandomValue[i] = 3;
 		}
-		for (num = num2 + 1; num < MyClass.mRow * MyClass.mColume; num++)
+		for (i = threeCount + 1; i < MyClass.mRow * MyClass.mColume; i++)
 		{
-			this.mBlockRandomValue[num] = UnityEngine.Random.Range(1, 3);
+			this.mBlockRandomValue[i] = UnityEngine.Random.Range(1, 3);
 		}
 		this.mBlockRandomIndex = MyClass.CreatRandomArray_Zore_To_N(MyClass.mRow * MyClass.mColume);
 	}
 
 	public void Month_BlockRefresh()
 	{
-		int mBlockBlendState = 0;
+		int j = 0;
 		int i = 0;
 		for (i = 0; i < MyClass.mRow; i++)
 		{
-			mBlockBlendState = 0;
-			while (mBlockBlendState < MyClass.mColume)
+			j = 0;
+			while (j < MyClass.mColume)
 			{
-				this.mRefreshBlockRandomValue[i * MyClass.mColume + mBlockBlendState] = this.mGameBlocks[mBlockBlendState, i].GetComponent<Block>().mBlockValue;
-				mBlockBlendState++;
+				this.mRefreshBlockRandomValue[i * MyClass.mColume + j] = this.mGameBlocks[j, i].GetComponent<Block>().mBlockValue;
+				j++;
 			}
 		}
 		this.mRefreshBlockRandomIndex = MyClass.CreatRandomArray_Zore_To_N(MyClass.mRow * MyClass.mColume);
 		for (i = 0; i < MyClass.mRow; i++)
 		{
-			mBlockBlendState = 0;
-			while (mBlockBlendState < MyClass.mColume)
+			j = 0;
+			while (j < MyClass.mColume)
 			{
-				this.mGameBlocks[mBlockBlendState, i].GetComponent<Block>().mBlockValue = this.mRefreshBlockRandomValue[this.mRefreshBlockRandomIndex[i * MyClass.mColume + mBlockBlendState]];
-				this.mGameBlocks[mBlockBlendState, i].transform.GetChild(3).GetComponent<ExtensiblePureBlock>().PureBlockRefreshColor();
-				this.mGameBlocks[mBlockBlendState, i].transform.GetChild(4).GetComponent<ExtensiblePureBlock>().PureBlockRefreshColor();
-				this.mGameBlocks[mBlockBlendState, i].transform.GetChild(5).GetComponent<ExtensiblePureBlock>().PureBlockRefreshColor();
-				mBlockBlendState++;
+				this.mGameBlocks[j, i].GetComponent<Block>().mBlockValue = this.mRefreshBlockRandomValue[this.mRefreshBlockRandomIndex[i * MyClass.mColume + j]];
+				this.mGameBlocks[j, i].transform.GetChild(3).GetComponent<ExtensiblePureBlock>().PureBlockRefreshColor();
+				this.mGameBlocks[j, i].transform.GetChild(4).GetComponent<ExtensiblePureBlock>().PureBlockRefreshColor();
+				this.mGameBlocks[j, i].transform.GetChild(5).GetComponent<ExtensiblePureBlock>().PureBlockRefreshColor();
+				j++;
 			}
 		}
 		if (this.GameDefeatJudgement())
 		{
 			for (i = 0; i < MyClass.mRow; i++)
 			{
-				mBlockBlendState = 0;
-				while (mBlockBlendState < MyClass.mColume)
+				j = 0;
+				while (j < MyClass.mColume)
 				{
-					this.mGameBlocks[mBlockBlendState, i].GetComponent<Block>().mBlockValue = this.mRefreshBlockRandomValue[i * MyClass.mColume + mBlockBlendState];
-					mBlockBlendState++;
+					this.mGameBlocks[j, i].GetComponent<Block>().mBlockValue = this.mRefreshBlockRandomValue[i * MyClass.mColume + j];
+					j++;
 				}
 			}
 		}
@@ -625,21 +625,20 @@ public class GameController : MonoBehaviour
 
 	public void Month_BlockBlendByGroup()
 	{
-		int mBlockBlendState = 0;
+		int j = 0;
 		int i = 0;
-		int num = -1;
-		i = 0;
+		int groupIndex = -1;
 		while (i < MyClass.mRow)
 		{
-			mBlockBlendState = 0;
-			while (mBlockBlendState < MyClass.mColume)
+			j = 0;
+			while (j < MyClass.mColume)
 			{
-				if (this.mGameBlocks[mBlockBlendState, i].GetComponent<Block>().mBlockBlendState == 0 && !this.mGameBlocks[mBlockBlendState, i].GetComponent<Block>().IsIsolateBlock())
+				if (this.mGameBlocks[j, i].GetComponent<Block>().mBlockBlendState == 0 && !this.mGameBlocks[j, i].GetComponent<Block>().IsIsolateBlock())
 				{
-					num++;
-					this.BlockSpreadBlend(mBlockBlendState, i, num);
+					groupIndex++;
+					this.BlockSpreadBlend(j, i, groupIndex);
 				}
-				mBlockBlendState++;
+				j++;
 			}
 			i++;
 		}
@@ -652,46 +651,45 @@ public class GameController : MonoBehaviour
 
 	public void Month_BlockExtendByGroup()
 	{
-		int mBlockBlendState = 0;
+		int j = 0;
 		int i = 0;
 		for (i = 0; i < MyClass.mRow; i++)
 		{
-			mBlockBlendState = 0;
-			while (mBlockBlendState < MyClass.mColume)
+			j = 0;
+			while (j < MyClass.mColume)
 			{
-				this.BlockExtendJudge(mBlockBlendState, i);
-				mBlockBlendState++;
+				this.BlockExtendJudge(j, i);
+				j++;
 			}
 		}
 	}
 
 	public void Month_BlockSpreadSelect(int m, int n, int groupIndex)
 	{
-		int mBlockBlendState = 0;
+		int j = 0;
 		int i = 0;
 		this.mTargetBlockHindex = m;
 		this.mTargetBlockVindex = n;
 		this.mSelectedMoving = true;
 		this.mBlockClickEnable = false;
-		i = 0;
 		while (i < MyClass.mRow)
 		{
-			mBlockBlendState = 0;
-			while (mBlockBlendState < MyClass.mColume)
+			j = 0;
+			while (j < MyClass.mColume)
 			{
-				if (this.mGameBlocks[mBlockBlendState, i].GetComponent<Block>().mBlockBlendGroupIndex == groupIndex)
+				if (this.mGameBlocks[j, i].GetComponent<Block>().mBlockBlendGroupIndex == groupIndex)
 				{
-					this.mGameBlocks[mBlockBlendState, i].GetComponent<Block>().mBlockSelectedState = 1;
-					this.mGameBlocks[mBlockBlendState, i].GetComponent<Block>().mBlockUpBlendEnable = 0;
-					this.mGameBlocks[mBlockBlendState, i].GetComponent<Block>().mBlockDownBlendEnable = 0;
-					this.mGameBlocks[mBlockBlendState, i].GetComponent<Block>().mBlockLeftBlendEnable = 0;
-					this.mGameBlocks[mBlockBlendState, i].GetComponent<Block>().mBlockRightBlendEnable = 0;
-					this.mGameBlocks[mBlockBlendState, i].transform.GetChild(2).GetComponent<ExtensiblePureBlock>().extendState = 2;
-					this.mGameBlocks[mBlockBlendState, i].transform.GetChild(3).GetComponent<ExtensiblePureBlock>().extendState = 2;
-					this.mGameBlocks[mBlockBlendState, i].transform.GetChild(4).GetComponent<ExtensiblePureBlock>().extendState = 2;
-					this.mGameBlocks[mBlockBlendState, i].transform.GetChild(5).GetComponent<ExtensiblePureBlock>().extendState = 2;
+					this.mGameBlocks[j, i].GetComponent<Block>().mBlockSelectedState = 1;
+					this.mGameBlocks[j, i].GetComponent<Block>().mBlockUpBlendEnable = 0;
+					this.mGameBlocks[j, i].GetComponent<Block>().mBlockDownBlendEnable = 0;
+					this.mGameBlocks[j, i].GetComponent<Block>().mBlockLeftBlendEnable = 0;
+					this.mGameBlocks[j, i].GetComponent<Block>().mBlockRightBlendEnable = 0;
+					this.mGameBlocks[j, i].transform.GetChild(2).GetComponent<ExtensiblePureBlock>().extendState = 2;
+					this.mGameBlocks[j, i].transform.GetChild(3).GetComponent<ExtensiblePureBlock>().extendState = 2;
+					this.mGameBlocks[j, i].transform.GetChild(4).GetComponent<ExtensiblePureBlock>().extendState = 2;
+					this.mGameBlocks[j, i].transform.GetChild(5).GetComponent<ExtensiblePureBlock>().extendState = 2;
 				}
-				mBlockBlendState++;
+				j++;
 			}
 			i++;
 		}
@@ -702,7 +700,7 @@ public class GameController : MonoBehaviour
 	{
 		int i = 0;
 		int j = 0;
-		int num = 0;
+		int k = 0;
 		this.mBlankGameBlocks = new GameObject[MyClass.mRow, MyClass.mColume];
 		for (j = MyClass.mRow - 1; j >= 0; j--)
 		{
@@ -724,33 +722,31 @@ public class GameController : MonoBehaviour
 			{
 				if (this.mBlankGameBlocks[i, j] == null)
 				{
-					num = j + 1;
-					while (num < MyClass.mRow)
+					k = j + 1;
+					while (k < MyClass.mRow)
 					{
-						if (this.mBlankGameBlocks[i, num] != null)
+						if (this.mBlankGameBlocks[i, k] != null)
 						{
-							this.mBlankGameBlocks[i, num].GetComponent<Block>().mBlockVerticalIndex--;
-							this.mBlankGameBlocks[i, num].GetComponent<Block>().mBlockDownBlendEnable = 0;
-							this.mBlankGameBlocks[i, num].GetComponent<Block>().mBlockLeftBlendEnable = 0;
-							this.mBlankGameBlocks[i, num].GetComponent<Block>().mBlockRightBlendEnable = 0;
-							this.mBlankGameBlocks[i, num].transform.GetChild(2).GetComponent<ExtensiblePureBlock>().extendState = 2;
-							this.mBlankGameBlocks[i, num].transform.GetChild(3).GetComponent<ExtensiblePureBlock>().extendState = 2;
-							this.mBlankGameBlocks[i, num].transform.GetChild(4).GetComponent<ExtensiblePureBlock>().extendState = 2;
-							this.mBlankGameBlocks[i, num].transform.GetChild(5).GetComponent<ExtensiblePureBlock>().extendState = 2;
-							bool flag = i > 0 && this.mBlankGameBlocks[i - 1, num] != null && this.mBlankGameBlocks[i - 1, num].GetComponent<Block>().mBlockRightBlendEnable == 1;
-							if (flag)
+							this.mBlankGameBlocks[i, k].GetComponent<Block>().mBlockVerticalIndex--;
+							this.mBlankGameBlocks[i, k].GetComponent<Block>().mBlockDownBlendEnable = 0;
+							this.mBlankGameBlocks[i, k].GetComponent<Block>().mBlockLeftBlendEnable = 0;
+							this.mBlankGameBlocks[i, k].GetComponent<Block>().mBlockRightBlendEnable = 0;
+							this.mBlankGameBlocks[i, k].transform.GetChild(2).GetComponent<ExtensiblePureBlock>().extendState = 2;
+							this.mBlankGameBlocks[i, k].transform.GetChild(3).GetComponent<ExtensiblePureBlock>().extendState = 2;
+							this.mBlankGameBlocks[i, k].transform.GetChild(4).GetComponent<ExtensiblePureBlock>().extendState = 2;
+							this.mBlankGameBlocks[i, k].transform.GetChild(5).GetComponent<ExtensiblePureBlock>().extendState = 2;
+							if (i > 0 && this.mBlankGameBlocks[i - 1, k] != null && this.mBlankGameBlocks[i - 1, k].GetComponent<Block>().mBlockRightBlendEnable == 1)
 							{
-								this.mBlankGameBlocks[i - 1, num].GetComponent<Block>().mBlockRightBlendEnable = 0;
-								this.mBlankGameBlocks[i - 1, num].transform.GetChild(5).GetComponent<ExtensiblePureBlock>().extendState = 2;
+								this.mBlankGameBlocks[i - 1, k].GetComponent<Block>().mBlockRightBlendEnable = 0;
+								this.mBlankGameBlocks[i - 1, k].transform.GetChild(5).GetComponent<ExtensiblePureBlock>().extendState = 2;
 							}
-							flag = (i < MyClass.mColume - 1 && this.mBlankGameBlocks[i + 1, num] != null && this.mBlankGameBlocks[i + 1, num].GetComponent<Block>().mBlockLeftBlendEnable == 1);
-							if (flag)
+							if (i < MyClass.mColume - 1 && this.mBlankGameBlocks[i + 1, k] != null && this.mBlankGameBlocks[i + 1, k].GetComponent<Block>().mBlockLeftBlendEnable == 1)
 							{
-								this.mBlankGameBlocks[i + 1, num].GetComponent<Block>().mBlockLeftBlendEnable = 0;
-								this.mBlankGameBlocks[i + 1, num].transform.GetChild(4).GetComponent<ExtensiblePureBlock>().extendState = 2;
+								this.mBlankGameBlocks[i + 1, k].GetComponent<Block>().mBlockLeftBlendEnable = 0;
+								this.mBlankGameBlocks[i + 1, k].transform.GetChild(4).GetComponent<ExtensiblePureBlock>().extendState = 2;
 							}
 						}
-						num++;
+						k++;
 					}
 				}
 			}
@@ -773,30 +769,30 @@ public class GameController : MonoBehaviour
 
 	public void BlockSpreadBlend(int m, int n, int groupIndex)
 	{
-		int mBlockValue = this.mGameBlocks[m, n].GetComponent<Block>().mBlockValue;
-		bool flag = n < MyClass.mRow - 1 && mBlockValue == this.mGameBlocks[m, n + 1].GetComponent<Block>().mBlockValue && this.mGameBlocks[m, n + 1].GetComponent<Block>().mBlockBlendState == 0;
-		bool flag2 = n > 0 && mBlockValue == this.mGameBlocks[m, n - 1].GetComponent<Block>().mBlockValue && this.mGameBlocks[m, n - 1].GetComponent<Block>().mBlockBlendState == 0;
-		bool flag3 = m > 0 && mBlockValue == this.mGameBlocks[m - 1, n].GetComponent<Block>().mBlockValue && this.mGameBlocks[m - 1, n].GetComponent<Block>().mBlockBlendState == 0;
-		bool flag4 = m < MyClass.mColume - 1 && mBlockValue == this.mGameBlocks[m + 1, n].GetComponent<Block>().mBlockValue && this.mGameBlocks[m + 1, n].GetComponent<Block>().mBlockBlendState == 0;
-		if (flag)
+		int blockValue = this.mGameBlocks[m, n].GetComponent<Block>().mBlockValue;
+		bool up = n < MyClass.mRow - 1 && blockValue == this.mGameBlocks[m, n + 1].GetComponent<Block>().mBlockValue && this.mGameBlocks[m, n + 1].GetComponent<Block>().mBlockBlendState == 0;
+		bool down = n > 0 && blockValue == this.mGameBlocks[m, n - 1].GetComponent<Block>().mBlockValue && this.mGameBlocks[m, n - 1].GetComponent<Block>().mBlockBlendState == 0;
+		bool left = m > 0 && blockValue == this.mGameBlocks[m - 1, n].GetComponent<Block>().mBlockValue && this.mGameBlocks[m - 1, n].GetComponent<Block>().mBlockBlendState == 0;
+		bool right = m < MyClass.mColume - 1 && blockValue == this.mGameBlocks[m + 1, n].GetComponent<Block>().mBlockValue && this.mGameBlocks[m + 1, n].GetComponent<Block>().mBlockBlendState == 0;
+		if (up)
 		{
 			this.mGameBlocks[m, n + 1].GetComponent<Block>().mBlockBlendState = 1;
 			this.mGameBlocks[m, n + 1].GetComponent<Block>().mBlockBlendGroupIndex = groupIndex;
 			this.BlockSpreadBlend(m, n + 1, groupIndex);
 		}
-		if (flag2)
+		if (down)
 		{
 			this.mGameBlocks[m, n - 1].GetComponent<Block>().mBlockBlendState = 1;
 			this.mGameBlocks[m, n - 1].GetComponent<Block>().mBlockBlendGroupIndex = groupIndex;
 			this.BlockSpreadBlend(m, n - 1, groupIndex);
 		}
-		if (flag3)
+		if (left)
 		{
 			this.mGameBlocks[m - 1, n].GetComponent<Block>().mBlockBlendState = 1;
 			this.mGameBlocks[m - 1, n].GetComponent<Block>().mBlockBlendGroupIndex = groupIndex;
 			this.BlockSpreadBlend(m - 1, n, groupIndex);
 		}
-		if (flag4)
+		if (right)
 		{
 			this.mGameBlocks[m + 1, n].GetComponent<Block>().mBlockBlendState = 1;
 			this.mGameBlocks[m + 1, n].GetComponent<Block>().mBlockBlendGroupIndex = groupIndex;
@@ -806,12 +802,12 @@ public class GameController : MonoBehaviour
 
 	public void BlockExtendJudge(int m, int n)
 	{
-		int mBlockValue = this.mGameBlocks[m, n].GetComponent<Block>().mBlockValue;
-		bool flag = n < MyClass.mRow - 1 && mBlockValue == this.mGameBlocks[m, n + 1].GetComponent<Block>().mBlockValue;
-		bool flag2 = n > 0 && mBlockValue == this.mGameBlocks[m, n - 1].GetComponent<Block>().mBlockValue;
-		bool flag3 = m > 0 && mBlockValue == this.mGameBlocks[m - 1, n].GetComponent<Block>().mBlockValue;
-		bool flag4 = m < MyClass.mColume - 1 && mBlockValue == this.mGameBlocks[m + 1, n].GetComponent<Block>().mBlockValue;
-		if (flag)
+		int blockValue = this.mGameBlocks[m, n].GetComponent<Block>().mBlockValue;
+		bool up = n < MyClass.mRow - 1 && blockValue == this.mGameBlocks[m, n + 1].GetComponent<Block>().mBlockValue;
+		bool down = n > 0 && blockValue == this.mGameBlocks[m, n - 1].GetComponent<Block>().mBlockValue;
+		bool left = m > 0 && blockValue == this.mGameBlocks[m - 1, n].GetComponent<Block>().mBlockValue;
+		bool right = m < MyClass.mColume - 1 && blockValue == this.mGameBlocks[m + 1, n].GetComponent<Block>().mBlockValue;
+		if (up)
 		{
 			this.mGameBlocks[m, n].GetComponent<Block>().mBlockUpBlendEnable = 1;
 			this.mGameBlocks[m, n].transform.GetChild(2).GetComponent<ExtensiblePureBlock>().extendState = 1;
@@ -821,7 +817,7 @@ public class GameController : MonoBehaviour
 			this.mGameBlocks[m, n].GetComponent<Block>().mBlockUpBlendEnable = 0;
 			this.mGameBlocks[m, n].transform.GetChild(2).GetComponent<ExtensiblePureBlock>().extendState = 2;
 		}
-		if (flag2)
+		if (down)
 		{
 			this.mGameBlocks[m, n].GetComponent<Block>().mBlockDownBlendEnable = 1;
 			this.mGameBlocks[m, n].transform.GetChild(3).GetComponent<ExtensiblePureBlock>().extendState = 1;
@@ -831,7 +827,7 @@ public class GameController : MonoBehaviour
 			this.mGameBlocks[m, n].GetComponent<Block>().mBlockDownBlendEnable = 0;
 			this.mGameBlocks[m, n].transform.GetChild(3).GetComponent<ExtensiblePureBlock>().extendState = 2;
 		}
-		if (flag3)
+		if (left)
 		{
 			this.mGameBlocks[m, n].GetComponent<Block>().mBlockLeftBlendEnable = 1;
 			this.mGameBlocks[m, n].transform.GetChild(4).GetComponent<ExtensiblePureBlock>().extendState = 1;
@@ -841,7 +837,7 @@ public class GameController : MonoBehaviour
 			this.mGameBlocks[m, n].GetComponent<Block>().mBlockLeftBlendEnable = 0;
 			this.mGameBlocks[m, n].transform.GetChild(4).GetComponent<ExtensiblePureBlock>().extendState = 2;
 		}
-		if (flag4)
+		if (right)
 		{
 			this.mGameBlocks[m, n].GetComponent<Block>().mBlockRightBlendEnable = 1;
 			this.mGameBlocks[m, n].transform.GetChild(5).GetComponent<ExtensiblePureBlock>().extendState = 1;
@@ -939,7 +935,7 @@ public class GameController : MonoBehaviour
 
 	public void TargetBlockValueRefresh()
 	{
-		int mBlockBlendState = 0;
+		int j = 0;
 		int i = 0;
 		this.mLastMaxValue = this.mCurrentMaxValue;
 		this.mBlankGameBlocks[this.mTargetBlockHindex, this.mTargetBlockVindex].GetComponent<Block>().mBlockValue++;
@@ -947,43 +943,42 @@ public class GameController : MonoBehaviour
 		this.mBlankGameBlocks[this.mTargetBlockHindex, this.mTargetBlockVindex].transform.GetChild(4).GetComponent<ExtensiblePureBlock>().PureBlockRefreshColor();
 		this.mBlankGameBlocks[this.mTargetBlockHindex, this.mTargetBlockVindex].transform.GetChild(5).GetComponent<ExtensiblePureBlock>().PureBlockRefreshColor();
 		this.mBlankGameBlocks[this.mTargetBlockHindex, this.mTargetBlockVindex].GetComponent<Block>().mBlockSelectedState = 0;
-		mBlockBlendState = 0;
-		while (mBlockBlendState < 8)
+		while (j < 8)
 		{
-			GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(this.mSmallBlockPrefab, this.mBlankGameBlocks[this.mTargetBlockHindex, this.mTargetBlockVindex].transform.position, Quaternion.Euler((float)(45 * mBlockBlendState) * Vector3.forward));
-			gameObject.transform.SetParent(this.mBlankGameBlocks[this.mTargetBlockHindex, this.mTargetBlockVindex].transform, false);
-			gameObject.GetComponent<UnityEngine.UI.Image>().color = this.mBlockColor[this.mBlankGameBlocks[this.mTargetBlockHindex, this.mTargetBlockVindex].GetComponent<Block>().mBlockValue];
-			mBlockBlendState++;
+			GameObject smallBlock = UnityEngine.Object.Instantiate<GameObject>(this.mSmallBlockPrefab, this.mBlankGameBlocks[this.mTargetBlockHindex, this.mTargetBlockVindex].transform.position, Quaternion.Euler(45 * j * Vector3.forward));
+			smallBlock.transform.SetParent(this.mBlankGameBlocks[this.mTargetBlockHindex, this.mTargetBlockVindex].transform, false);
+			smallBlock.GetComponent<Image>().color = this.mBlockColor[this.mBlankGameBlocks[this.mTargetBlockHindex, this.mTargetBlockVindex].GetComponent<Block>().mBlockValue];
+			j++;
 		}
 		this.mAdjustedGameBlocks = new GameObject[MyClass.mRow, MyClass.mColume];
 		for (i = 0; i < MyClass.mRow; i++)
 		{
-			mBlockBlendState = 0;
-			while (mBlockBlendState < MyClass.mColume)
+			j = 0;
+			while (j < MyClass.mColume)
 			{
-				if (this.mBlankGameBlocks[mBlockBlendState, i] != null)
+				if (this.mBlankGameBlocks[j, i] != null)
 				{
-					this.mAdjustedGameBlocks[mBlockBlendState, this.mBlankGameBlocks[mBlockBlendState, i].GetComponent<Block>().mBlockVerticalIndex] = this.mBlankGameBlocks[mBlockBlendState, i];
+					this.mAdjustedGameBlocks[j, this.mBlankGameBlocks[j, i].GetComponent<Block>().mBlockVerticalIndex] = this.mBlankGameBlocks[j, i];
 				}
-				mBlockBlendState++;
+				j++;
 			}
 		}
-		this.Month_GetMaxBlockValue1();
+		this.Month_GetAdjustedMaxBlockValue();
 		for (i = 0; i < MyClass.mRow; i++)
 		{
-			mBlockBlendState = 0;
-			while (mBlockBlendState < MyClass.mColume)
+			j = 0;
+			while (j < MyClass.mColume)
 			{
-				this.mBlankGameBlocks[mBlockBlendState, i] = this.mAdjustedGameBlocks[mBlockBlendState, i];
-				if (this.mBlankGameBlocks[mBlockBlendState, i] == null)
+				this.mBlankGameBlocks[j, i] = this.mAdjustedGameBlocks[j, i];
+				if (this.mBlankGameBlocks[j, i] == null)
 				{
-					this.mBlankGameBlocks[mBlockBlendState, i] = UnityEngine.Object.Instantiate<GameObject>(this.mBlockPrefab, this.mBlockFixedPosition[mBlockBlendState, i] + 1200f * Vector3.up, Quaternion.identity);
-					this.mBlankGameBlocks[mBlockBlendState, i].transform.SetParent(this.mUICanvas.transform, false);
-					this.mBlankGameBlocks[mBlockBlendState, i].GetComponent<Block>().mBlockValue = this.CalculateNewBlockValue();
-					this.mBlankGameBlocks[mBlockBlendState, i].GetComponent<Block>().mBlockHorizontalIndex = mBlockBlendState;
-					this.mBlankGameBlocks[mBlockBlendState, i].GetComponent<Block>().mBlockVerticalIndex = i;
+					this.mBlankGameBlocks[j, i] = UnityEngine.Object.Instantiate<GameObject>(this.mBlockPrefab, this.mBlockFixedPosition[j, i] + 1200f * Vector3.up, Quaternion.identity);
+					this.mBlankGameBlocks[j, i].transform.SetParent(this.mUICanvas.transform, false);
+					this.mBlankGameBlocks[j, i].GetComponent<Block>().mBlockValue = this.CalculateNewBlockValue();
+					this.mBlankGameBlocks[j, i].GetComponent<Block>().mBlockHorizontalIndex = j;
+					this.mBlankGameBlocks[j, i].GetComponent<Block>().mBlockVerticalIndex = i;
 				}
-				mBlockBlendState++;
+				j++;
 			}
 		}
 		this.CandidateBlockMove();
@@ -991,24 +986,23 @@ public class GameController : MonoBehaviour
 
 	public void CandidateBlockMove()
 	{
-		int mBlockBlendState = 0;
+		int j = 0;
 		int i = 0;
-		i = 0;
 		while (i < MyClass.mRow)
 		{
-			mBlockBlendState = 0;
-			while (mBlockBlendState < MyClass.mColume)
+			j = 0;
+			while (j < MyClass.mColume)
 			{
-				iTween.MoveTo(this.mBlankGameBlocks[mBlockBlendState, i], iTween.Hash(new object[]
+				iTween.MoveTo(this.mBlankGameBlocks[j, i], iTween.Hash(new object[]
 				{
 					"position",
-					0.01f * this.mBlockFixedPosition[mBlockBlendState, i],
+					0.01f * this.mBlockFixedPosition[j, i],
 					"time",
 					0.2f,
 					"easetype",
 					iTween.EaseType.linear
 				}));
-				mBlockBlendState++;
+				j++;
 			}
 			i++;
 		}
@@ -1082,7 +1076,7 @@ public class GameController : MonoBehaviour
 			}
 			if (MyClass.mGameMode == (int)AllGameMode.Game_Flash)
 			{
-				GameController.mInstance.mFlashTotalTime = 3f;
+				this.mFlashTotalTime = 3f;
 				MyClass.mGameState = AllGameState.Game_Playing;
 			}
 			this.mBlockClickEnable = true;
@@ -1095,17 +1089,16 @@ public class GameController : MonoBehaviour
 
 	public int CalculateNewBlockValue()
 	{
-		int num = 0;
 		int result = 0;
-		num = UnityEngine.Random.Range(0, 100);
+		int rand = UnityEngine.Random.Range(0, 100);
 		switch (this.mCurrentMaxValue)
 		{
 		case 4:
-			if (num < 40)
+			if (rand < 40)
 			{
 				result = 1;
 			}
-			else if (num < 70)
+			else if (rand < 70)
 			{
 				result = 2;
 			}
@@ -1115,15 +1108,15 @@ public class GameController : MonoBehaviour
 			}
 			break;
 		case 5:
-			if (num < 40)
+			if (rand < 40)
 			{
 				result = 1;
 			}
-			else if (num < 70)
+			else if (rand < 70)
 			{
 				result = 2;
 			}
-			else if (num < 90)
+			else if (rand < 90)
 			{
 				result = 3;
 			}
@@ -1133,15 +1126,15 @@ public class GameController : MonoBehaviour
 			}
 			break;
 		case 6:
-			if (num < 30)
+			if (rand < 30)
 			{
 				result = 1;
 			}
-			else if (num < 55)
+			else if (rand < 55)
 			{
 				result = 2;
 			}
-			else if (num < 85)
+			else if (rand < 85)
 			{
 				result = 3;
 			}
@@ -1151,19 +1144,19 @@ public class GameController : MonoBehaviour
 			}
 			break;
 		case 7:
-			if (num < 20)
+			if (rand < 20)
 			{
 				result = 1;
 			}
-			else if (num < 40)
+			else if (rand < 40)
 			{
 				result = 2;
 			}
-			else if (num < 70)
+			else if (rand < 70)
 			{
 				result = 3;
 			}
-			else if (num < 90)
+			else if (rand < 90)
 			{
 				result = 4;
 			}
@@ -1173,19 +1166,19 @@ public class GameController : MonoBehaviour
 			}
 			break;
 		case 8:
-			if (num < 10)
+			if (rand < 10)
 			{
 				result = 1;
 			}
-			else if (num < 30)
+			else if (rand < 30)
 			{
 				result = 2;
 			}
-			else if (num < 60)
+			else if (rand < 60)
 			{
 				result = 3;
 			}
-			else if (num < 80)
+			else if (rand < 80)
 			{
 				result = 4;
 			}
@@ -1195,23 +1188,23 @@ public class GameController : MonoBehaviour
 			}
 			break;
 		case 9:
-			if (num < 10)
+			if (rand < 10)
 			{
 				result = 1;
 			}
-			else if (num < 30)
+			else if (rand < 30)
 			{
 				result = 2;
 			}
-			else if (num < 50)
+			else if (rand < 50)
 			{
 				result = 3;
 			}
-			else if (num < 70)
+			else if (rand < 70)
 			{
 				result = 4;
 			}
-			else if (num < 90)
+			else if (rand < 90)
 			{
 				result = 5;
 			}
@@ -1221,23 +1214,23 @@ public class GameController : MonoBehaviour
 			}
 			break;
 		case 10:
-			if (num < 10)
+			if (rand < 10)
 			{
 				result = 1;
 			}
-			else if (num < 20)
+			else if (rand < 20)
 			{
 				result = 2;
 			}
-			else if (num < 40)
+			else if (rand < 40)
 			{
 				result = 3;
 			}
-			else if (num < 60)
+			else if (rand < 60)
 			{
 				result = 4;
 			}
-			else if (num < 80)
+			else if (rand < 80)
 			{
 				result = 5;
 			}
@@ -1251,27 +1244,27 @@ public class GameController : MonoBehaviour
 		case 13:
 		case 14:
 		case 15:
-			if (num < 5)
+			if (rand < 5)
 			{
 				result = 1;
 			}
-			else if (num < 10)
+			else if (rand < 10)
 			{
 				result = 2;
 			}
-			else if (num < 20)
+			else if (rand < 20)
 			{
 				result = 3;
 			}
-			else if (num < 40)
+			else if (rand < 40)
 			{
 				result = 4;
 			}
-			else if (num < 60)
+			else if (rand < 60)
 			{
 				result = 5;
 			}
-			else if (num < 80)
+			else if (rand < 80)
 			{
 				result = 6;
 			}
@@ -1289,56 +1282,56 @@ public class GameController : MonoBehaviour
 
 	public void AddScore(int x, int y)
 	{
-		int num = 0;
+		int score = 0;
 		if (y <= 4)
 		{
-			num = 2 * x * x + x * y + 2 * x + 2 * y - 4;
+			score = 2 * x * x + x * y + 2 * x + 2 * y - 4;
 		}
 		else
 		{
-			num = 2 * x * x + x * y + 2 * x + 3 * y - 8;
+			score = 2 * x * x + x * y + 2 * x + 3 * y - 8;
 		}
-		MyClass.mScore[MyClass.mGameMode] += num;
+		MyClass.mScore[MyClass.mGameMode] += score;
 	}
 
 	public int GetSelectedBlockNum()
 	{
-		int num = 0;
+		int count = 0;
 		for (int i = 0; i < MyClass.mRow; i++)
 		{
 			for (int j = 0; j < MyClass.mColume; j++)
 			{
 				if (this.mGameBlocks[j, i] != null)
 				{
-					num += this.mGameBlocks[j, i].GetComponent<Block>().mBlockSelectedState;
+					count += this.mGameBlocks[j, i].GetComponent<Block>().mBlockSelectedState;
 				}
 			}
 		}
-		return num;
+		return count;
 	}
 
-	public void GetResultDelayTime(int num)
+	public void GetResultDelayTime(int value)
 	{
 		for (int i = 0; i < MyClass.mRow; i++)
 		{
 			for (int j = 0; j < MyClass.mColume; j++)
 			{
-				if (this.mGameBlocks[j, i].GetComponent<Block>().mBlockValue == num)
+				if (this.mGameBlocks[j, i].GetComponent<Block>().mBlockValue == value)
 				{
 					this.mResultDelayTime += 0.15f;
-					if (num > 1)
+					if (value > 1)
 					{
-						num--;
-						this.GetResultDelayTime(num);
+						value--;
+						this.GetResultDelayTime(value);
 					}
 					return;
 				}
 			}
 		}
-		if (num > 1)
+		if (value > 1)
 		{
-			num--;
-			this.GetResultDelayTime(num);
+			value--;
+			this.GetResultDelayTime(value);
 		}
 	}
 
@@ -1551,14 +1544,14 @@ public class GameController : MonoBehaviour
 
 	public void ExchangeBlockIndexOfGameBlock()
 	{
-		GameObject gameObject = null;
+		GameObject firstBlock = null;
 		this.mGameBlocks[this.mExchangeSelectedBlockIndex[0, 0], this.mExchangeSelectedBlockIndex[0, 1]].GetComponent<Block>().mBlockHorizontalIndex = this.mExchangeSelectedBlockIndex[1, 0];
 		this.mGameBlocks[this.mExchangeSelectedBlockIndex[0, 0], this.mExchangeSelectedBlockIndex[0, 1]].GetComponent<Block>().mBlockVerticalIndex = this.mExchangeSelectedBlockIndex[1, 1];
 		this.mGameBlocks[this.mExchangeSelectedBlockIndex[1, 0], this.mExchangeSelectedBlockIndex[1, 1]].GetComponent<Block>().mBlockHorizontalIndex = this.mExchangeSelectedBlockIndex[0, 0];
 		this.mGameBlocks[this.mExchangeSelectedBlockIndex[1, 0], this.mExchangeSelectedBlockIndex[1, 1]].GetComponent<Block>().mBlockVerticalIndex = this.mExchangeSelectedBlockIndex[0, 1];
-		gameObject = this.mGameBlocks[this.mExchangeSelectedBlockIndex[0, 0], this.mExchangeSelectedBlockIndex[0, 1]];
+		firstBlock = this.mGameBlocks[this.mExchangeSelectedBlockIndex[0, 0], this.mExchangeSelectedBlockIndex[0, 1]];
 		this.mGameBlocks[this.mExchangeSelectedBlockIndex[0, 0], this.mExchangeSelectedBlockIndex[0, 1]] = this.mGameBlocks[this.mExchangeSelectedBlockIndex[1, 0], this.mExchangeSelectedBlockIndex[1, 1]];
-		this.mGameBlocks[this.mExchangeSelectedBlockIndex[1, 0], this.mExchangeSelectedBlockIndex[1, 1]] = gameObject;
+		this.mGameBlocks[this.mExchangeSelectedBlockIndex[1, 0], this.mExchangeSelectedBlockIndex[1, 1]] = firstBlock;
 	}
 
 	public void EliminationSelectedBlockZoomIn(int targetValue)
@@ -1589,7 +1582,7 @@ public class GameController : MonoBehaviour
 	{
 		int i = 0;
 		int j = 0;
-		int num = 0;
+		int k = 0;
 		this.mSelectedMoving = true;
 		for (i = 0; i < MyClass.mColume; i++)
 		{
@@ -1597,14 +1590,14 @@ public class GameController : MonoBehaviour
 			{
 				if (this.mBlankGameBlocks[i, j] == null)
 				{
-					num = j + 1;
-					while (num < MyClass.mRow)
+					k = j + 1;
+					while (k < MyClass.mRow)
 					{
-						if (this.mBlankGameBlocks[i, num] != null)
+						if (this.mBlankGameBlocks[i, k] != null)
 						{
-							this.mBlankGameBlocks[i, num].GetComponent<Block>().mBlockVerticalIndex--;
+							this.mBlankGameBlocks[i, k].GetComponent<Block>().mBlockVerticalIndex--;
 						}
-						num++;
+						k++;
 					}
 				}
 			}
@@ -1620,7 +1613,7 @@ public class GameController : MonoBehaviour
 				}
 			}
 		}
-		this.Month_GetMaxBlockValue1();
+		this.Month_GetAdjustedMaxBlockValue();
 		for (j = 0; j < MyClass.mRow; j++)
 		{
 			for (i = 0; i < MyClass.mColume; i++)
