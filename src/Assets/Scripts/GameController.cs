@@ -306,7 +306,7 @@ public class GameController : MonoBehaviour
 		{
 			MyClass.Sound_AudioPlay(this.mBackgroundPlayer1.GetComponent<AudioSource>(), MyClass.mMusicEnable);
 		}
-		this.Month_CreatRandomBlockValue();
+		this.CreatRandomBlockValue();
 		this.mGameBlocks = new GameObject[MyClass.mRow, MyClass.mColume];
 		this.mBlockFixedPosition = new Vector3[MyClass.mRow, MyClass.mColume];
 		this.mAutoSaveBlockValue = new int[MyClass.mRow, MyClass.mColume];
@@ -361,7 +361,7 @@ public class GameController : MonoBehaviour
 				this.mGameBlocks[n, m].GetComponent<Block>().mBlockVerticalIndex = m;
 			}
 		}
-		this.Month_GetMaxBlockValue();
+		this.GetMaxBlockValue();
 		this.mInitBlockMoveHindex = 0;
 		this.mInitBlockMoveVindex = 0;
 		this.mInitBlockMoveCount = 0;
@@ -400,7 +400,7 @@ public class GameController : MonoBehaviour
 			this.mClockImage.transform.GetChild(1).GetComponent<Text>().text = timeSpan.Seconds.ToString("00");
 			if (this.mArcadeTotalTime <= 0.5f && !this.mSelectedMoving)
 			{
-				this.Month_GetMaxBlockValue();
+				this.GetMaxBlockValue();
 				this.GameDefeat();
 			}
 		}
@@ -466,7 +466,7 @@ public class GameController : MonoBehaviour
 		SdkToU3d.TrackPageEndWithName("Game");
 	}
 
-	public void Month_BlockRendererOrderAdjust()
+	public void BlockRendererOrderAdjust()
 	{
 		for (int i = MyClass.mRow - 1; i >= 0; i--)
 		{
@@ -533,7 +533,7 @@ public class GameController : MonoBehaviour
 		}
 	}
 
-	public void Month_GetMaxBlockValue()
+	public void GetMaxBlockValue()
 	{
 		int maxValue = 0;
 		for (int i = 0; i < MyClass.mRow; i++)
@@ -549,7 +549,7 @@ public class GameController : MonoBehaviour
 		this.mCurrentMaxValue = maxValue;
 	}
 
-	public void Month_GetAdjustedMaxBlockValue()
+	public void GetAdjustedMaxBlockValue()
 	{
 		int maxValue = 0;
 		for (int i = 0; i < MyClass.mRow; i++)
@@ -565,7 +565,7 @@ public class GameController : MonoBehaviour
 		this.mCurrentMaxValue = maxValue;
 	}
 
-	public void Month_CreatRandomBlockValue()
+	public void CreatRandomBlockValue()
 	{
 		int i = 0;
 		this.mBlockRandomValue = new int[MyClass.mRow * MyClass.mColume];
@@ -583,7 +583,7 @@ public class GameController : MonoBehaviour
 		this.mBlockRandomIndex = MyClass.CreatRandomArray_Zore_To_N(MyClass.mRow * MyClass.mColume);
 	}
 
-	public void Month_BlockRefresh()
+	public void BlockRefresh()
 	{
 		int j = 0;
 		int i = 0;
@@ -623,7 +623,7 @@ public class GameController : MonoBehaviour
 		}
 	}
 
-	public void Month_BlockBlendByGroup()
+	public void BlockBlendByGroup()
 	{
 		int j = 0;
 		int i = 0;
@@ -649,7 +649,7 @@ public class GameController : MonoBehaviour
 		AutoCreateRubbish.AutoGBCodeQJEQKFTBBN();
 	}
 
-	public void Month_BlockExtendByGroup()
+	public void BlockExtendByGroup()
 	{
 		int j = 0;
 		int i = 0;
@@ -664,7 +664,7 @@ public class GameController : MonoBehaviour
 		}
 	}
 
-	public void Month_BlockSpreadSelect(int m, int n, int groupIndex)
+	public void BlockSpreadSelect(int m, int n, int groupIndex)
 	{
 		int j = 0;
 		int i = 0;
@@ -693,10 +693,10 @@ public class GameController : MonoBehaviour
 			}
 			i++;
 		}
-		this.Month_SeparatePeripheralBlock(m, n);
+		this.SeparatePeripheralBlock(m, n);
 	}
 
-	public void Month_SeparatePeripheralBlock(int m, int n)
+	public void SeparatePeripheralBlock(int m, int n)
 	{
 		int i = 0;
 		int j = 0;
@@ -963,7 +963,7 @@ public class GameController : MonoBehaviour
 				j++;
 			}
 		}
-		this.Month_GetAdjustedMaxBlockValue();
+		this.GetAdjustedMaxBlockValue();
 		for (i = 0; i < MyClass.mRow; i++)
 		{
 			j = 0;
@@ -1011,7 +1011,7 @@ public class GameController : MonoBehaviour
 
 	public void BlockEliminateEnd()
 	{
-		this.Month_BlockRendererOrderAdjust();
+		this.BlockRendererOrderAdjust();
 		GameObject.Find("MenuCanvas").transform.SetAsLastSibling();
 		for (int i = 0; i < MyClass.mRow; i++)
 		{
@@ -1044,8 +1044,8 @@ public class GameController : MonoBehaviour
 			}
 			else
 			{
-				this.Month_BlockBlendByGroup();
-				this.Month_BlockExtendByGroup();
+				this.BlockBlendByGroup();
+				this.BlockExtendByGroup();
 				this.mBlockClickEnable = true;
 			}
 			this.AchievementJudegmentByMaxValue();
@@ -1068,8 +1068,8 @@ public class GameController : MonoBehaviour
 			GameObject.Find("ExchangePropertyButton").GetComponent<PropertyButton>().RefreshPropertyButtonInteractiveState();
 			GameObject.Find("EliminationPropertyButton").GetComponent<PropertyButton>().RefreshPropertyButtonInteractiveState();
 			GameObject.Find("RandomPropertyButton").GetComponent<PropertyButton>().RefreshPropertyButtonInteractiveState();
-			this.Month_BlockBlendByGroup();
-			this.Month_BlockExtendByGroup();
+			this.BlockBlendByGroup();
+			this.BlockExtendByGroup();
 			if (MyClass.mGameMode == (int)AllGameMode.Game_Arcade)
 			{
 				MyClass.mGameState = AllGameState.Game_Playing;
@@ -1613,7 +1613,7 @@ public class GameController : MonoBehaviour
 				}
 			}
 		}
-		this.Month_GetAdjustedMaxBlockValue();
+		this.GetAdjustedMaxBlockValue();
 		for (j = 0; j < MyClass.mRow; j++)
 		{
 			for (i = 0; i < MyClass.mColume; i++)

@@ -127,8 +127,8 @@ public class Block : MonoBehaviour {
 			GameObject.Find("ExchangePropertyButton").GetComponent<PropertyButton>().RefreshPropertyButtonInteractiveState();//刷新属性状态
 			GameObject.Find("EliminationPropertyButton").GetComponent<PropertyButton>().RefreshPropertyButtonInteractiveState();
 			GameObject.Find("RandomPropertyButton").GetComponent<PropertyButton>().RefreshPropertyButtonInteractiveState();
-			GameController.mInstance.Month_BlockBlendByGroup();
-			GameController.mInstance.Month_BlockExtendByGroup();
+			GameController.mInstance.BlockBlendByGroup();
+			GameController.mInstance.BlockExtendByGroup();
 			if(MyClass.mGameMode==(int)AllGameMode.Game_Arcade){
 				MyClass.mGameState=AllGameState.Game_Playing;
 			}
@@ -148,7 +148,7 @@ public class Block : MonoBehaviour {
 		GameController.mInstance.mRefreshBlockMoveCount++;
 		if(GameController.mInstance.mRefreshBlockMoveCount==MyClass.mRow*MyClass.mColume){
 			GameController.mInstance.mRefreshMoving=false;
-			GameController.mInstance.Month_BlockRefresh();
+			GameController.mInstance.BlockRefresh();
 			GameController.mInstance.mInitBlockMoveHindex=0;
 			GameController.mInstance.mInitBlockMoveVindex=0;
 			GameController.mInstance.mInitBlockMoveCount=0;
@@ -171,8 +171,8 @@ public class Block : MonoBehaviour {
 			GameObject.Find("ExchangePropertyButton").GetComponent<PropertyButton>().RefreshPropertyButtonInteractiveState();//刷新属性状态
 			GameObject.Find("EliminationPropertyButton").GetComponent<PropertyButton>().RefreshPropertyButtonInteractiveState();
 			GameObject.Find("RandomPropertyButton").GetComponent<PropertyButton>().RefreshPropertyButtonInteractiveState();
-			GameController.mInstance.Month_BlockBlendByGroup();
-			GameController.mInstance.Month_BlockExtendByGroup();
+			GameController.mInstance.BlockBlendByGroup();
+			GameController.mInstance.BlockExtendByGroup();
 			if(MyClass.mGameMode==(int)AllGameMode.Game_Arcade){
 				MyClass.mGameState=AllGameState.Game_Playing;
 			}
@@ -202,7 +202,7 @@ public class Block : MonoBehaviour {
 						GameController.mInstance.mFlashTotalTime=3;//连击重置
 					}
 					GameController.mInstance.mCurrentSelectedValue=mBlockValue;//记录当前被选中值
-					GameController.mInstance.Month_BlockSpreadSelect(mBlockHorizontalIndex,mBlockVerticalIndex,mBlockBlendGroupIndex);//向相邻方块扩散
+					GameController.mInstance.BlockSpreadSelect(mBlockHorizontalIndex,mBlockVerticalIndex,mBlockBlendGroupIndex);//向相邻方块扩散
 				}
 			}else{//被选中后块消去
 				MyClass.mFirstPlay=0;

@@ -11,7 +11,7 @@ public class FlashTimeSlider : MonoBehaviour {
 	void Update () {
 		selfImage.fillAmount=GameController.mInstance.mFlashTotalTime/3.0f;
 		if(selfImage.fillAmount<=0&&gateBool&&!GameController.mInstance.mSelectedMoving){
-			GameController.mInstance.Month_GetMaxBlockValue();
+			GameController.mInstance.GetMaxBlockValue();
 			GameController.mInstance.GameDefeat();
 			gateBool=false;
 		}
