@@ -23,7 +23,6 @@ public class AutoSaveController : MonoBehaviour {
             MyClass.mIsGuiding = false;
         }
         //读取游戏得分状态数据
-        index = 0;
         while (index < MyClass.mBestScore.Length)
         {
             MyClass.mBestScore[index] = PlayerPrefs.GetInt("bestScore" + index, 0);

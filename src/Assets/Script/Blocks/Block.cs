@@ -263,11 +263,11 @@ public class Block : MonoBehaviour {
 
 	}
 	public bool IsIsolateBlock(){
-		bool mUp=((mBlockVerticalIndex<MyClass.mRow-1)&&(mBlockValue==GameController.mInstance.mGameBlocks[mBlockHorizontalIndex,mBlockVerticalIndex+1].GetComponent<Block>().mBlockValue));
-		bool mDown=((mBlockVerticalIndex>0)&&(mBlockValue==GameController.mInstance.mGameBlocks[mBlockHorizontalIndex,mBlockVerticalIndex-1].GetComponent<Block>().mBlockValue));
-		bool mLeft=((mBlockHorizontalIndex>0)&&(mBlockValue==GameController.mInstance.mGameBlocks[mBlockHorizontalIndex-1,mBlockVerticalIndex].GetComponent<Block>().mBlockValue));
-		bool mRight=((mBlockHorizontalIndex<MyClass.mColume-1)&&(mBlockValue==GameController.mInstance.mGameBlocks[mBlockHorizontalIndex+1,mBlockVerticalIndex].GetComponent<Block>().mBlockValue));
-		return (!mUp&&!mDown&&!mLeft&&!mRight);
+		bool up=((mBlockVerticalIndex<MyClass.mRow-1)&&(mBlockValue==GameController.mInstance.mGameBlocks[mBlockHorizontalIndex,mBlockVerticalIndex+1].GetComponent<Block>().mBlockValue));
+		bool down=((mBlockVerticalIndex>0)&&(mBlockValue==GameController.mInstance.mGameBlocks[mBlockHorizontalIndex,mBlockVerticalIndex-1].GetComponent<Block>().mBlockValue));
+		bool left=((mBlockHorizontalIndex>0)&&(mBlockValue==GameController.mInstance.mGameBlocks[mBlockHorizontalIndex-1,mBlockVerticalIndex].GetComponent<Block>().mBlockValue));
+		bool right=((mBlockHorizontalIndex<MyClass.mColume-1)&&(mBlockValue==GameController.mInstance.mGameBlocks[mBlockHorizontalIndex+1,mBlockVerticalIndex].GetComponent<Block>().mBlockValue));
+		return (!up&&!down&&!left&&!right);
 	}
 
 }
