@@ -322,43 +322,43 @@ public class GameController : MonoBehaviour
 		}
 		if (MyClass.mAutoSaveState == 1)
 		{
-			for (int k = 0; k < MyClass.mRow; k++)
+			for (int i = 0; i < MyClass.mRow; i++)
 			{
-				for (int l = 0; l < MyClass.mColume; l++)
+				for (int j = 0; j < MyClass.mColume; j++)
 				{
-					this.mAutoSaveBlockValue[l, k] = PlayerPrefs.GetInt("autoSaveBlockValue" + l + "-" + k, 1);
+					this.mAutoSaveBlockValue[j, i] = PlayerPrefs.GetInt("autoSaveBlockValue" + j + "-" + i, 1);
 				}
 			}
 		}
-		for (int m = MyClass.mRow - 1; m >= 0; m--)
+		for (int i = MyClass.mRow - 1; i >= 0; i--)
 		{
-			for (int n = 0; n < MyClass.mColume; n++)
+			for (int j = 0; j < MyClass.mColume; j++)
 			{
-				this.mBlockFixedPosition[n, m] = this.mBaseBlockPosition + 140f * new Vector3(n, m, 0f);
-				this.mGameBlocks[n, m] = UnityEngine.Object.Instantiate<GameObject>(this.mBlockPrefab, this.mBlockFixedPosition[n, m] + 1200f * Vector3.up, Quaternion.identity);
-				this.mGameBlocks[n, m].transform.SetParent(this.mUICanvas.transform, false);
+				this.mBlockFixedPosition[j, i] = this.mBaseBlockPosition + 140f * new Vector3(j, i, 0f);
+				this.mGameBlocks[j, i] = UnityEngine.Object.Instantiate<GameObject>(this.mBlockPrefab, this.mBlockFixedPosition[j, i] + 1200f * Vector3.up, Quaternion.identity);
+				this.mGameBlocks[j, i].transform.SetParent(this.mUICanvas.transform, false);
 				if (MyClass.mAutoSaveState == 0)
 				{
 					if (MyClass.mIsGuiding)
 					{
-						this.mGameBlocks[n, m].GetComponent<Block>().mBlockValue = this.mGuideBlockValue[n, m];
+						this.mGameBlocks[j, i].GetComponent<Block>().mBlockValue = this.mGuideBlockValue[j, i];
 					}
 					else
 					{
-						this.mGameBlocks[n, m].GetComponent<Block>().mBlockValue = this.mBlockRandomValue[this.mBlockRandomIndex[m * MyClass.mColume + n]];
-						this.mAutoSaveBlockValue[n, m] = this.mGameBlocks[n, m].GetComponent<Block>().mBlockValue;
+						this.mGameBlocks[j, i].GetComponent<Block>().mBlockValue = this.mBlockRandomValue[this.mBlockRandomIndex[i * MyClass.mColume + j]];
+						this.mAutoSaveBlockValue[j, i] = this.mGameBlocks[j, i].GetComponent<Block>().mBlockValue;
 					}
 				}
 				else if (MyClass.mIsGuiding)
 				{
-					this.mGameBlocks[n, m].GetComponent<Block>().mBlockValue = this.mGuideBlockValue[n, m];
+					this.mGameBlocks[j, i].GetComponent<Block>().mBlockValue = this.mGuideBlockValue[j, i];
 				}
 				else
 				{
-					this.mGameBlocks[n, m].GetComponent<Block>().mBlockValue = this.mAutoSaveBlockValue[n, m];
+					this.mGameBlocks[j, i].GetComponent<Block>().mBlockValue = this.mAutoSaveBlockValue[j, i];
 				}
-				this.mGameBlocks[n, m].GetComponent<Block>().mBlockHorizontalIndex = n;
-				this.mGameBlocks[n, m].GetComponent<Block>().mBlockVerticalIndex = m;
+				this.mGameBlocks[j, i].GetComponent<Block>().mBlockHorizontalIndex = j;
+				this.mGameBlocks[j, i].GetComponent<Block>().mBlockVerticalIndex = i;
 			}
 		}
 		this.GetMaxBlockValue();
@@ -422,11 +422,11 @@ public class GameController : MonoBehaviour
 			}
 			PlayerPrefs.SetInt("autoSaveState", MyClass.mAutoSaveState);
 			PlayerPrefs.SetInt("gameMode", MyClass.mGameMode);
-			for (int j = 0; j < MyClass.mRow; j++)
+			for (int i = 0; i < MyClass.mRow; i++)
 			{
-				for (int k = 0; k < MyClass.mColume; k++)
+				for (int j = 0; j < MyClass.mColume; j++)
 				{
-					PlayerPrefs.SetInt("autoSaveBlockValue" + k + "-" + j, this.mAutoSaveBlockValue[k, j]);
+					PlayerPrefs.SetInt("autoSaveBlockValue" + j + "-" + i, this.mAutoSaveBlockValue[j, i]);
 				}
 			}
 			if (MyClass.mGameMode == (int)AllGameMode.Game_Arcade)
