@@ -18,6 +18,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openWhile)
@@ -26,6 +27,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openForLoop)
@@ -49,6 +51,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openIfElse)
@@ -72,6 +75,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openIfElse)
@@ -138,6 +142,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 Debug.Log("HELLO WORLD");
+                m_WhileLoopIndex++;
             }
         }
         if (openWhile)
@@ -146,6 +151,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 int Random_Range_0_100 = UnityEngine.Random.Range(0, 100);
+                m_WhileLoopIndex++;
             }
         }
         if (openForLoop)
@@ -201,6 +207,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 Debug.Log("HELLO WORLD");
+                m_WhileLoopIndex++;
             }
         }
         if (openIfElse)
@@ -217,6 +224,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 Debug.Log("HELLO WORLD");
+                m_WhileLoopIndex++;
             }
         }
         if (openWhile)
@@ -225,6 +233,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 int Random_Range_0_100 = UnityEngine.Random.Range(0, 100);
+                m_WhileLoopIndex++;
             }
         }
         if (openWhile)
@@ -233,6 +242,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 int Random_Range_0_100 = UnityEngine.Random.Range(0, 100);
+                m_WhileLoopIndex++;
             }
         }
         if (openForLoop)
@@ -260,6 +270,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 Debug.Log("HELLO WORLD");
+                m_WhileLoopIndex++;
             }
         }
         if (openIfElse)
@@ -305,6 +316,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openForLoop)
@@ -347,6 +359,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 int Random_Range_0_100 = UnityEngine.Random.Range(0, 100);
+                m_WhileLoopIndex++;
             }
         }
         if (openForLoop)
@@ -362,6 +375,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 Debug.Log("HELLO WORLD");
+                m_WhileLoopIndex++;
             }
         }
         if (openWhile)
@@ -370,6 +384,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openWhile)
@@ -378,6 +393,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 int Random_Range_0_100 = UnityEngine.Random.Range(0, 100);
+                m_WhileLoopIndex++;
             }
         }
         if (openWhile)
@@ -386,6 +402,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openIfElse)
@@ -409,6 +426,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         return null;
@@ -422,6 +440,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 int Random_Range_0_100 = UnityEngine.Random.Range(0, 100);
+                m_WhileLoopIndex++;
             }
         }
         if (openIfElse)
@@ -445,6 +464,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openWhile)
@@ -453,6 +473,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openIfElse)
@@ -477,6 +498,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openWhile)
@@ -485,6 +507,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 int Random_Range_0_100 = UnityEngine.Random.Range(0, 100);
+                m_WhileLoopIndex++;
             }
         }
         if (openWhile)
@@ -493,6 +516,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
     }
@@ -560,6 +584,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string userDisplayName = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openWhile)
@@ -568,6 +593,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string userDisplayName = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openForLoop)
@@ -618,6 +644,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openWhile)
@@ -626,6 +653,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 Debug.Log("HELLO WORLD");
+                m_WhileLoopIndex++;
             }
         }
         if (openForLoop)
@@ -641,6 +669,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 Debug.Log("HELLO WORLD");
+                m_WhileLoopIndex++;
             }
         }
         if (openForLoop)
@@ -682,6 +711,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 int Random_Range_0_100 = UnityEngine.Random.Range(0, 100);
+                m_WhileLoopIndex++;
             }
         }
         if (openWhile)
@@ -690,6 +720,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openForLoop)
@@ -705,6 +736,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openIfElse)
@@ -728,6 +760,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 Debug.Log("HELLO WORLD");
+                m_WhileLoopIndex++;
             }
         }
         if (openWhile)
@@ -736,6 +769,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         return null;
@@ -749,6 +783,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openIfElse)
@@ -780,6 +815,7 @@ public static class AutoCreateRubbish
             while (m_WhileLoopIndex < whileLoopCycleCount)
             {
                 string helloText = "Hello world";
+                m_WhileLoopIndex++;
             }
         }
         if (openIfElse)
