@@ -81,6 +81,25 @@ public class PropertyTests
 	}
 
 	[Fact]
+	public void RandomKeepsTheBoardAndItsColoursWhenTheShuffleLeavesNoGroup()
+	{
+		using var phone = Phone.Resumed(new[] { "1 2 3 4 5", "6 7 8 9 10", "11 12 13 14 1", "2 3 4 5 6", "7 8 9 10 10" });
+		string board = Phone.Board();
+		phone.Do("click RandomPropertyEnableButton");
+		phone.Do("wait 2");
+		Assert.Equal(board, Phone.Board());
+		for (int column = 0; column < 5; column++)
+		{
+			for (int row = 0; row < 5; row++)
+			{
+				Color color = Phone.Game.mBlockColor[Phone.Value(column, row)];
+				Transform block = Phone.Game.mGameBlocks[column, row].transform;
+				Assert.All(new[] { 3, 4, 5 }, child => Assert.Equal(color, block.GetChild(child).GetComponent<SpriteRenderer>().color));
+			}
+		}
+	}
+
+	[Fact]
 	public void TheShopRewardsRatingSharingAndVideosButNotAnUnpaidPurchase()
 	{
 		using var phone = Phone.Resumed(onePair);

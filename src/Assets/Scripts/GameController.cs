@@ -617,6 +617,9 @@ public class GameController : MonoBehaviour
 				while (j < MyClass.mColume)
 				{
 					this.mGameBlocks[j, i].GetComponent<Block>().mBlockValue = this.mRefreshBlockRandomValue[i * MyClass.mColume + j];
+					this.mGameBlocks[j, i].transform.GetChild(3).GetComponent<ExtensiblePureBlock>().PureBlockRefreshColor();
+					this.mGameBlocks[j, i].transform.GetChild(4).GetComponent<ExtensiblePureBlock>().PureBlockRefreshColor();
+					this.mGameBlocks[j, i].transform.GetChild(5).GetComponent<ExtensiblePureBlock>().PureBlockRefreshColor();
 					j++;
 				}
 			}
